@@ -42,13 +42,13 @@ namespace MiddleTier
             }
 
             //Condição para atualizar o arquivo de dados de forma automatizada para a máquina do cliente
-            if (File.Exists("Database\\AtualizaBanco.txt"))
+            if (File.Exists(Path.Combine("Database", "AtualizaBanco.txt")))
             {
                 // The marker file forces an overwrite of the user copy, discarding all local data
                 // and sync dates; it is deleted so this happens only once.
                 File.Copy("Database\\" + ConfigurationManager.ConnectionStrings["SQLiteConnection"].ToString(), Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\APData\\" + ConfigurationManager.ConnectionStrings["SQLiteConnection"].ToString(), true);
 
-                File.Delete("Database\\AtualizaBanco.txt");
+                File.Delete(Path.Combine("Database", "AtualizaBanco.txt"));
             }
 
             // Every later connection targets the user copy, never the bundled file.

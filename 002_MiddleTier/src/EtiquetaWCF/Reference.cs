@@ -217,4 +217,33 @@ namespace MiddleTier.EtiquetaWCF {
             return base.Channel.ListarEtiquetasAsync(entidade);
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="EtiquetaWCF.IEtiqueta")]
+    public interface IEtiqueta {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEtiqueta/SalvarEtiqueta", ReplyAction="http://tempuri.org/IEtiqueta/SalvarEtiquetaResponse")]
+        MiddleTier.EtiquetaWCF.Etiqueta SalvarEtiqueta(MiddleTier.EtiquetaWCF.Etiqueta entidade);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEtiqueta/SalvarEtiqueta", ReplyAction="http://tempuri.org/IEtiqueta/SalvarEtiquetaResponse")]
+        System.Threading.Tasks.Task<MiddleTier.EtiquetaWCF.Etiqueta> SalvarEtiquetaAsync(MiddleTier.EtiquetaWCF.Etiqueta entidade);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEtiqueta/SalvarNovaEtiqueta", ReplyAction="http://tempuri.org/IEtiqueta/SalvarNovaEtiquetaResponse")]
+        MiddleTier.EtiquetaWCF.Etiqueta SalvarNovaEtiqueta(int id, string Conteudo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEtiqueta/SalvarNovaEtiqueta", ReplyAction="http://tempuri.org/IEtiqueta/SalvarNovaEtiquetaResponse")]
+        System.Threading.Tasks.Task<MiddleTier.EtiquetaWCF.Etiqueta> SalvarNovaEtiquetaAsync(int id, string Conteudo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEtiqueta/ObterEtiqueta", ReplyAction="http://tempuri.org/IEtiqueta/ObterEtiquetaResponse")]
+        MiddleTier.EtiquetaWCF.Etiqueta ObterEtiqueta(int ID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEtiqueta/ObterEtiqueta", ReplyAction="http://tempuri.org/IEtiqueta/ObterEtiquetaResponse")]
+        System.Threading.Tasks.Task<MiddleTier.EtiquetaWCF.Etiqueta> ObterEtiquetaAsync(int ID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEtiqueta/ListarEtiquetas", ReplyAction="http://tempuri.org/IEtiqueta/ListarEtiquetasResponse")]
+        MiddleTier.EtiquetaWCF.Etiqueta[] ListarEtiquetas(MiddleTier.EtiquetaWCF.Etiqueta entidade);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEtiqueta/ListarEtiquetas", ReplyAction="http://tempuri.org/IEtiqueta/ListarEtiquetasResponse")]
+        System.Threading.Tasks.Task<MiddleTier.EtiquetaWCF.Etiqueta[]> ListarEtiquetasAsync(MiddleTier.EtiquetaWCF.Etiqueta entidade);
+    }
 }

@@ -1,4 +1,98 @@
 namespace MiddleTier.ProdutoWCF {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BaseENT", Namespace="http://schemas.datacontract.org/2004/07/ENT")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(Produto))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(Login))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CategoriaProduto))]
+    public class BaseENT : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private bool AtivoField;
+        
+        private System.DateTime DataCadastroField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> DataUltimaAlteracaoField;
+        
+        private int IDField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool Ativo {
+            get {
+                return this.AtivoField;
+            }
+            set {
+                if ((this.AtivoField.Equals(value) != true)) {
+                    this.AtivoField = value;
+                    this.RaisePropertyChanged("Ativo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime DataCadastro {
+            get {
+                return this.DataCadastroField;
+            }
+            set {
+                if ((this.DataCadastroField.Equals(value) != true)) {
+                    this.DataCadastroField = value;
+                    this.RaisePropertyChanged("DataCadastro");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> DataUltimaAlteracao {
+            get {
+                return this.DataUltimaAlteracaoField;
+            }
+            set {
+                if ((this.DataUltimaAlteracaoField.Equals(value) != true)) {
+                    this.DataUltimaAlteracaoField = value;
+                    this.RaisePropertyChanged("DataUltimaAlteracao");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                if ((this.IDField.Equals(value) != true)) {
+                    this.IDField = value;
+                    this.RaisePropertyChanged("ID");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -779,5 +873,111 @@ namespace MiddleTier.ProdutoWCF {
         public System.Threading.Tasks.Task<byte[]> ObtemAtualizacaoAsync(int LoginID) {
             return base.Channel.ObtemAtualizacaoAsync(LoginID);
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TipoAtualizacao", Namespace="http://schemas.datacontract.org/2004/07/BLL")]
+    public enum TipoAtualizacao : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Inclusao = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Alteracao = 1,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ProdutoWCF.IProduto")]
+    public interface IProduto {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/SalvarCategoria", ReplyAction="http://tempuri.org/IProduto/SalvarCategoriaResponse")]
+        MiddleTier.ProdutoWCF.CategoriaProduto SalvarCategoria(MiddleTier.ProdutoWCF.CategoriaProduto entidade);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/SalvarCategoria", ReplyAction="http://tempuri.org/IProduto/SalvarCategoriaResponse")]
+        System.Threading.Tasks.Task<MiddleTier.ProdutoWCF.CategoriaProduto> SalvarCategoriaAsync(MiddleTier.ProdutoWCF.CategoriaProduto entidade);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ObterCategoria", ReplyAction="http://tempuri.org/IProduto/ObterCategoriaResponse")]
+        MiddleTier.ProdutoWCF.CategoriaProduto ObterCategoria(int ID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ObterCategoria", ReplyAction="http://tempuri.org/IProduto/ObterCategoriaResponse")]
+        System.Threading.Tasks.Task<MiddleTier.ProdutoWCF.CategoriaProduto> ObterCategoriaAsync(int ID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ListarCategorias", ReplyAction="http://tempuri.org/IProduto/ListarCategoriasResponse")]
+        MiddleTier.ProdutoWCF.CategoriaProduto[] ListarCategorias(MiddleTier.ProdutoWCF.CategoriaProduto entidade);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ListarCategorias", ReplyAction="http://tempuri.org/IProduto/ListarCategoriasResponse")]
+        System.Threading.Tasks.Task<MiddleTier.ProdutoWCF.CategoriaProduto[]> ListarCategoriasAsync(MiddleTier.ProdutoWCF.CategoriaProduto entidade);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ListarCategoriasAtualizacoes", ReplyAction="http://tempuri.org/IProduto/ListarCategoriasAtualizacoesResponse")]
+        MiddleTier.ProdutoWCF.CategoriaProduto[] ListarCategoriasAtualizacoes(bool Ativo, System.DateTime dataUltAtualizacao, MiddleTier.ProdutoWCF.TipoAtualizacao Tipo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ListarCategoriasAtualizacoes", ReplyAction="http://tempuri.org/IProduto/ListarCategoriasAtualizacoesResponse")]
+        System.Threading.Tasks.Task<MiddleTier.ProdutoWCF.CategoriaProduto[]> ListarCategoriasAtualizacoesAsync(bool Ativo, System.DateTime dataUltAtualizacao, MiddleTier.ProdutoWCF.TipoAtualizacao Tipo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ObterImagemProduto", ReplyAction="http://tempuri.org/IProduto/ObterImagemProdutoResponse")]
+        System.IO.Stream ObterImagemProduto(int IdProduto);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ObterImagemProduto", ReplyAction="http://tempuri.org/IProduto/ObterImagemProdutoResponse")]
+        System.Threading.Tasks.Task<System.IO.Stream> ObterImagemProdutoAsync(int IdProduto);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/VerificarIdsExcluidos", ReplyAction="http://tempuri.org/IProduto/VerificarIdsExcluidosResponse")]
+        int[] VerificarIdsExcluidos(string IdsLocal);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/VerificarIdsExcluidos", ReplyAction="http://tempuri.org/IProduto/VerificarIdsExcluidosResponse")]
+        System.Threading.Tasks.Task<int[]> VerificarIdsExcluidosAsync(string IdsLocal);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ExcluirCategoria", ReplyAction="http://tempuri.org/IProduto/ExcluirCategoriaResponse")]
+        void ExcluirCategoria(int ID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ExcluirCategoria", ReplyAction="http://tempuri.org/IProduto/ExcluirCategoriaResponse")]
+        System.Threading.Tasks.Task ExcluirCategoriaAsync(int ID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/Salvar", ReplyAction="http://tempuri.org/IProduto/SalvarResponse")]
+        MiddleTier.ProdutoWCF.Produto Salvar(MiddleTier.ProdutoWCF.Produto entidade);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/Salvar", ReplyAction="http://tempuri.org/IProduto/SalvarResponse")]
+        System.Threading.Tasks.Task<MiddleTier.ProdutoWCF.Produto> SalvarAsync(MiddleTier.ProdutoWCF.Produto entidade);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/Obter", ReplyAction="http://tempuri.org/IProduto/ObterResponse")]
+        MiddleTier.ProdutoWCF.Produto Obter(int ID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/Obter", ReplyAction="http://tempuri.org/IProduto/ObterResponse")]
+        System.Threading.Tasks.Task<MiddleTier.ProdutoWCF.Produto> ObterAsync(int ID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/Listar", ReplyAction="http://tempuri.org/IProduto/ListarResponse")]
+        MiddleTier.ProdutoWCF.Produto[] Listar(MiddleTier.ProdutoWCF.Produto entidade);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/Listar", ReplyAction="http://tempuri.org/IProduto/ListarResponse")]
+        System.Threading.Tasks.Task<MiddleTier.ProdutoWCF.Produto[]> ListarAsync(MiddleTier.ProdutoWCF.Produto entidade);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ListarAtualizacoes", ReplyAction="http://tempuri.org/IProduto/ListarAtualizacoesResponse")]
+        MiddleTier.ProdutoWCF.Produto[] ListarAtualizacoes(bool Ativo, System.DateTime dataUltAtualizacao, MiddleTier.ProdutoWCF.TipoAtualizacao Tipo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ListarAtualizacoes", ReplyAction="http://tempuri.org/IProduto/ListarAtualizacoesResponse")]
+        System.Threading.Tasks.Task<MiddleTier.ProdutoWCF.Produto[]> ListarAtualizacoesAsync(bool Ativo, System.DateTime dataUltAtualizacao, MiddleTier.ProdutoWCF.TipoAtualizacao Tipo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/Excluir", ReplyAction="http://tempuri.org/IProduto/ExcluirResponse")]
+        void Excluir(int ID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/Excluir", ReplyAction="http://tempuri.org/IProduto/ExcluirResponse")]
+        System.Threading.Tasks.Task ExcluirAsync(int ID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/TemAtualizacao", ReplyAction="http://tempuri.org/IProduto/TemAtualizacaoResponse")]
+        bool TemAtualizacao(int LoginID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/TemAtualizacao", ReplyAction="http://tempuri.org/IProduto/TemAtualizacaoResponse")]
+        System.Threading.Tasks.Task<bool> TemAtualizacaoAsync(int LoginID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/TamanhoAtualizacao", ReplyAction="http://tempuri.org/IProduto/TamanhoAtualizacaoResponse")]
+        int TamanhoAtualizacao(int LoginID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/TamanhoAtualizacao", ReplyAction="http://tempuri.org/IProduto/TamanhoAtualizacaoResponse")]
+        System.Threading.Tasks.Task<int> TamanhoAtualizacaoAsync(int LoginID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ObtemAtualizacao", ReplyAction="http://tempuri.org/IProduto/ObtemAtualizacaoResponse")]
+        byte[] ObtemAtualizacao(int LoginID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProduto/ObtemAtualizacao", ReplyAction="http://tempuri.org/IProduto/ObtemAtualizacaoResponse")]
+        System.Threading.Tasks.Task<byte[]> ObtemAtualizacaoAsync(int LoginID);
     }
 }

@@ -4,6 +4,296 @@ namespace MiddleTier.TemplateWCF {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BaseENT", Namespace="http://schemas.datacontract.org/2004/07/ENT")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CategoriaTemplate))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(Template))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(Produto_Template))]
+    public class BaseENT : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private bool AtivoField;
+        
+        private System.DateTime DataCadastroField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> DataUltimaAlteracaoField;
+        
+        private int IDField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool Ativo {
+            get {
+                return this.AtivoField;
+            }
+            set {
+                if ((this.AtivoField.Equals(value) != true)) {
+                    this.AtivoField = value;
+                    this.RaisePropertyChanged("Ativo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime DataCadastro {
+            get {
+                return this.DataCadastroField;
+            }
+            set {
+                if ((this.DataCadastroField.Equals(value) != true)) {
+                    this.DataCadastroField = value;
+                    this.RaisePropertyChanged("DataCadastro");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> DataUltimaAlteracao {
+            get {
+                return this.DataUltimaAlteracaoField;
+            }
+            set {
+                if ((this.DataUltimaAlteracaoField.Equals(value) != true)) {
+                    this.DataUltimaAlteracaoField = value;
+                    this.RaisePropertyChanged("DataUltimaAlteracao");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                if ((this.IDField.Equals(value) != true)) {
+                    this.IDField = value;
+                    this.RaisePropertyChanged("ID");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CategoriaTemplate", Namespace="http://schemas.datacontract.org/2004/07/ENT")]
+    public class CategoriaTemplate : BaseENT {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DescricaoField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Descricao {
+            get {
+                return this.DescricaoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescricaoField, value) != true)) {
+                    this.DescricaoField = value;
+                    this.RaisePropertyChanged("Descricao");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Template", Namespace="http://schemas.datacontract.org/2004/07/ENT")]
+    public class Template : BaseENT {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CategoriaIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NomeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> DataDisponivelIniField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> DataDisponivelFimField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ImagemField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private byte[] ImagemDesktopField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ArquivoDownloadField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private Util.TipoSistemaEnum TipoSistemaField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CategoriaID {
+            get {
+                return this.CategoriaIDField;
+            }
+            set {
+                if ((this.CategoriaIDField.Equals(value) != true)) {
+                    this.CategoriaIDField = value;
+                    this.RaisePropertyChanged("CategoriaID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Nome {
+            get {
+                return this.NomeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NomeField, value) != true)) {
+                    this.NomeField = value;
+                    this.RaisePropertyChanged("Nome");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> DataDisponivelIni {
+            get {
+                return this.DataDisponivelIniField;
+            }
+            set {
+                if ((this.DataDisponivelIniField.Equals(value) != true)) {
+                    this.DataDisponivelIniField = value;
+                    this.RaisePropertyChanged("DataDisponivelIni");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> DataDisponivelFim {
+            get {
+                return this.DataDisponivelFimField;
+            }
+            set {
+                if ((this.DataDisponivelFimField.Equals(value) != true)) {
+                    this.DataDisponivelFimField = value;
+                    this.RaisePropertyChanged("DataDisponivelFim");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Imagem {
+            get {
+                return this.ImagemField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ImagemField, value) != true)) {
+                    this.ImagemField = value;
+                    this.RaisePropertyChanged("Imagem");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[] ImagemDesktop {
+            get {
+                return this.ImagemDesktopField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ImagemDesktopField, value) != true)) {
+                    this.ImagemDesktopField = value;
+                    this.RaisePropertyChanged("ImagemDesktop");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ArquivoDownload {
+            get {
+                return this.ArquivoDownloadField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ArquivoDownloadField, value) != true)) {
+                    this.ArquivoDownloadField = value;
+                    this.RaisePropertyChanged("ArquivoDownload");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Util.TipoSistemaEnum TipoSistema {
+            get {
+                return this.TipoSistemaField;
+            }
+            set {
+                if ((this.TipoSistemaField.Equals(value) != true)) {
+                    this.TipoSistemaField = value;
+                    this.RaisePropertyChanged("TipoSistema");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Produto_Template", Namespace="http://schemas.datacontract.org/2004/07/ENT")]
+    public class Produto_Template : BaseENT {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int ProdutoIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int TemplateIDField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ProdutoID {
+            get {
+                return this.ProdutoIDField;
+            }
+            set {
+                if ((this.ProdutoIDField.Equals(value) != true)) {
+                    this.ProdutoIDField = value;
+                    this.RaisePropertyChanged("ProdutoID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TemplateID {
+            get {
+                return this.TemplateIDField;
+            }
+            set {
+                if ((this.TemplateIDField.Equals(value) != true)) {
+                    this.TemplateIDField = value;
+                    this.RaisePropertyChanged("TemplateID");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TipoAtualizacao", Namespace="http://schemas.datacontract.org/2004/07/BLL")]
     public enum TipoAtualizacao : int {
         
@@ -113,5 +403,157 @@ namespace MiddleTier.TemplateWCF {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITemplate/VerificarIdsExcluidos", ReplyAction="http://tempuri.org/ITemplate/VerificarIdsExcluidosResponse")]
         System.Threading.Tasks.Task<int[]> VerificarIdsExcluidosAsync(string IdsLocal);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class TemplateClient : System.ServiceModel.ClientBase<MiddleTier.TemplateWCF.ITemplate>, MiddleTier.TemplateWCF.ITemplate {
+        
+        public TemplateClient() {
+        }
+        
+        public TemplateClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public TemplateClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public TemplateClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public TemplateClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public MiddleTier.TemplateWCF.Produto_Template[] ListarProduto_Template(MiddleTier.TemplateWCF.Produto_Template entidade) {
+            return base.Channel.ListarProduto_Template(entidade);
+        }
+
+        public System.Threading.Tasks.Task<MiddleTier.TemplateWCF.Produto_Template[]> ListarProduto_TemplateAsync(MiddleTier.TemplateWCF.Produto_Template entidade) {
+            return base.Channel.ListarProduto_TemplateAsync(entidade);
+        }
+        
+        public MiddleTier.TemplateWCF.Produto_Template[] ListarProduto_TemplateAtualizacoes(bool Ativo, System.DateTime dataUltAtualizacao, MiddleTier.TemplateWCF.TipoAtualizacao Tipo) {
+            return base.Channel.ListarProduto_TemplateAtualizacoes(Ativo, dataUltAtualizacao, Tipo);
+        }
+
+        public System.Threading.Tasks.Task<MiddleTier.TemplateWCF.Produto_Template[]> ListarProduto_TemplateAtualizacoesAsync(bool Ativo, System.DateTime dataUltAtualizacao, MiddleTier.TemplateWCF.TipoAtualizacao Tipo) {
+            return base.Channel.ListarProduto_TemplateAtualizacoesAsync(Ativo, dataUltAtualizacao, Tipo);
+        }
+        
+        public MiddleTier.TemplateWCF.CategoriaTemplate SalvarCategoria(MiddleTier.TemplateWCF.CategoriaTemplate entidade) {
+            return base.Channel.SalvarCategoria(entidade);
+        }
+
+        public System.Threading.Tasks.Task<MiddleTier.TemplateWCF.CategoriaTemplate> SalvarCategoriaAsync(MiddleTier.TemplateWCF.CategoriaTemplate entidade) {
+            return base.Channel.SalvarCategoriaAsync(entidade);
+        }
+        
+        public MiddleTier.TemplateWCF.CategoriaTemplate ObterCategoria(int ID) {
+            return base.Channel.ObterCategoria(ID);
+        }
+
+        public System.Threading.Tasks.Task<MiddleTier.TemplateWCF.CategoriaTemplate> ObterCategoriaAsync(int ID) {
+            return base.Channel.ObterCategoriaAsync(ID);
+        }
+        
+        public MiddleTier.TemplateWCF.CategoriaTemplate[] ListarCategorias(MiddleTier.TemplateWCF.CategoriaTemplate entidade) {
+            return base.Channel.ListarCategorias(entidade);
+        }
+
+        public System.Threading.Tasks.Task<MiddleTier.TemplateWCF.CategoriaTemplate[]> ListarCategoriasAsync(MiddleTier.TemplateWCF.CategoriaTemplate entidade) {
+            return base.Channel.ListarCategoriasAsync(entidade);
+        }
+        
+        public MiddleTier.TemplateWCF.CategoriaTemplate[] ListarCategoriasAtualizacoes(bool Ativo, System.DateTime dataUltAtualizacao, MiddleTier.TemplateWCF.TipoAtualizacao Tipo) {
+            return base.Channel.ListarCategoriasAtualizacoes(Ativo, dataUltAtualizacao, Tipo);
+        }
+
+        public System.Threading.Tasks.Task<MiddleTier.TemplateWCF.CategoriaTemplate[]> ListarCategoriasAtualizacoesAsync(bool Ativo, System.DateTime dataUltAtualizacao, MiddleTier.TemplateWCF.TipoAtualizacao Tipo) {
+            return base.Channel.ListarCategoriasAtualizacoesAsync(Ativo, dataUltAtualizacao, Tipo);
+        }
+        
+        public void ExcluirCategoria(int ID) {
+            base.Channel.ExcluirCategoria(ID);
+        }
+
+        public System.Threading.Tasks.Task ExcluirCategoriaAsync(int ID) {
+            return base.Channel.ExcluirCategoriaAsync(ID);
+        }
+        
+        public MiddleTier.TemplateWCF.Template Salvar(MiddleTier.TemplateWCF.Template entidade) {
+            return base.Channel.Salvar(entidade);
+        }
+
+        public System.Threading.Tasks.Task<MiddleTier.TemplateWCF.Template> SalvarAsync(MiddleTier.TemplateWCF.Template entidade) {
+            return base.Channel.SalvarAsync(entidade);
+        }
+        
+        public MiddleTier.TemplateWCF.Template Obter(int ID) {
+            return base.Channel.Obter(ID);
+        }
+
+        public System.Threading.Tasks.Task<MiddleTier.TemplateWCF.Template> ObterAsync(int ID) {
+            return base.Channel.ObterAsync(ID);
+        }
+        
+        public MiddleTier.TemplateWCF.Template[] Listar(MiddleTier.TemplateWCF.Template entidade) {
+            return base.Channel.Listar(entidade);
+        }
+
+        public System.Threading.Tasks.Task<MiddleTier.TemplateWCF.Template[]> ListarAsync(MiddleTier.TemplateWCF.Template entidade) {
+            return base.Channel.ListarAsync(entidade);
+        }
+        
+        public MiddleTier.TemplateWCF.Template[] ListarAtualizacoes(bool Ativo, System.DateTime dataUltAtualizacao, MiddleTier.TemplateWCF.TipoAtualizacao Tipo) {
+            return base.Channel.ListarAtualizacoes(Ativo, dataUltAtualizacao, Tipo);
+        }
+
+        public System.Threading.Tasks.Task<MiddleTier.TemplateWCF.Template[]> ListarAtualizacoesAsync(bool Ativo, System.DateTime dataUltAtualizacao, MiddleTier.TemplateWCF.TipoAtualizacao Tipo) {
+            return base.Channel.ListarAtualizacoesAsync(Ativo, dataUltAtualizacao, Tipo);
+        }
+        
+        public void Excluir(int ID) {
+            base.Channel.Excluir(ID);
+        }
+
+        public System.Threading.Tasks.Task ExcluirAsync(int ID) {
+            return base.Channel.ExcluirAsync(ID);
+        }
+        
+        public bool TemAtualizacao(int LoginID) {
+            return base.Channel.TemAtualizacao(LoginID);
+        }
+
+        public System.Threading.Tasks.Task<bool> TemAtualizacaoAsync(int LoginID) {
+            return base.Channel.TemAtualizacaoAsync(LoginID);
+        }
+        
+        public int TamanhoAtualizacao(int LoginID) {
+            return base.Channel.TamanhoAtualizacao(LoginID);
+        }
+
+        public System.Threading.Tasks.Task<int> TamanhoAtualizacaoAsync(int LoginID) {
+            return base.Channel.TamanhoAtualizacaoAsync(LoginID);
+        }
+        
+        public byte[] ObtemAtualizacao(int LoginID) {
+            return base.Channel.ObtemAtualizacao(LoginID);
+        }
+
+        public System.Threading.Tasks.Task<byte[]> ObtemAtualizacaoAsync(int LoginID) {
+            return base.Channel.ObtemAtualizacaoAsync(LoginID);
+        }
+        
+        public int[] VerificarIdsExcluidos(string IdsLocal) {
+            return base.Channel.VerificarIdsExcluidos(IdsLocal);
+        }
+
+        public System.Threading.Tasks.Task<int[]> VerificarIdsExcluidosAsync(string IdsLocal) {
+            return base.Channel.VerificarIdsExcluidosAsync(IdsLocal);
+        }
     }
 }

@@ -1,0 +1,142 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using System.Xml.Serialization;
+
+namespace DrawingBoard2.Utils
+{
+    /// <summary>
+    /// Plain XML serializer for the board's shapes. A List&lt;T&gt; becomes &lt;ListOfT&gt; with one element per item named
+    /// after the item's concrete type; each public read/write property (without XmlIgnore) becomes a child element,
+    /// in name order, so equal drawings give equal text. Colors are #AARRGGBB, fonts "family;points;style".
+    /// </summary>
+    public class YAXSerializer
+    {
+        private static readonly CultureInfo Cultura = CultureInfo.InvariantCulture;
+        private readonly Type _tipo;
+
+        public YAXSerializer(Type tipo)
+        {
+            _tipo = tipo;
+        }
+
+        public string Serialize(object obj)
+        {
+            Type item = TipoItem(_tipo);
+            XElement raiz;
+            if (item != null)
+            {
+                raiz = new XElement("ListOf" + item.Name);
+                foreach (object o in (IEnumerable)obj)
+                    raiz.Add(Escrever(o));
+            }
+            else
+                raiz = Escrever(obj);
+            return raiz.ToString(SaveOptions.DisableFormatting);
+        }
+
+        /// <summary>
+        /// Null or blank text gives an empty list (or null for a single object).
+        /// </summary>
+        public object Deserialize(string xml)
+        {
+            Type item = TipoItem(_tipo);
+            if (string.IsNullOrWhiteSpace(xml))
+                return item != null ? Activator.CreateInstance(_tipo) : null;
+
+            XElement raiz = XElement.Parse(xml);
+            if (item == null)
+                return Ler(raiz, _tipo);
+
+            IList lista = (IList)Activator.CreateInstance(_tipo);
+            foreach (XElement el in raiz.Elements())
+            {
+                Type concreto = item.Assembly.GetTypes().FirstOrDefault(t => t.Name == el.Name.LocalName && item.IsAssignableFrom(t) && !t.IsAbstract);
+                if (concreto == null)
+                    throw new Exception("Tipo desconhecido no XML: " + el.Name.LocalName);
+                lista.Add(Ler(el, concreto));
+            }
+            return lista;
+        }
+
+        private static Type TipoItem(Type tipo)
+        {
+            if (tipo.IsGenericType && tipo.GetGenericTypeDefinition() == typeof(List<>))
+                return tipo.GetGenericArguments()[0];
+            return null;
+        }
+
+        private static IEnumerable<PropertyInfo> Propriedades(Type tipo)
+        {
+            return tipo.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.CanRead && p.CanWrite && p.GetSetMethod() != null && p.GetIndexParameters().Length == 0
+                    && !p.IsDefined(typeof(XmlIgnoreAttribute), true))
+                .OrderBy(p => p.Name, StringComparer.Ordinal);
+        }
+
+        private static XElement Escrever(object obj)
+        {
+            XElement el = new XElement(obj.GetType().Name);
+            foreach (PropertyInfo p in Propriedades(obj.GetType()))
+            {
+                object valor = p.GetValue(obj, null);
+                if (valor != null)
+                    el.Add(new XElement(p.Name, ParaTexto(valor)));
+            }
+            return el;
+        }
+
+        private static object Ler(XElement el, Type tipo)
+        {
+            object obj = Activator.CreateInstance(tipo);
+            foreach (PropertyInfo p in Propriedades(tipo))
+            {
+                XElement filho = el.Element(p.Name);
+                if (filho != null)
+                    p.SetValue(obj, DeTexto(filho.Value, p.PropertyType), null);
+            }
+            return obj;
+        }
+
+        private static string ParaTexto(object valor)
+        {
+            if (valor is Color)
+                return "#" + ((Color)valor).ToArgb().ToString("X8");
+            if (valor is Font)
+            {
+                Font f = (Font)valor;
+                return f.FontFamily.Name + ";" + f.SizeInPoints.ToString("R", Cultura) + ";" + f.Style;
+            }
+            if (valor is float)
+                return ((float)valor).ToString("R", Cultura);
+            if (valor is double)
+                return ((double)valor).ToString("R", Cultura);
+            if (valor is IFormattable)
+                return ((IFormattable)valor).ToString(null, Cultura);
+            if (valor is string || valor is bool || valor is Enum)
+                return valor.ToString();
+            throw new NotSupportedException("Tipo não serializável: " + valor.GetType().Name);
+        }
+
+        private static object DeTexto(string texto, Type tipo)
+        {
+            if (tipo == typeof(string))
+                return texto;
+            if (tipo == typeof(Color))
+                return Color.FromArgb(int.Parse(texto.TrimStart('#'), NumberStyles.HexNumber, Cultura));
+            if (tipo == typeof(Font))
+            {
+                string[] partes = texto.Split(';');
+                return new Font(partes[0], float.Parse(partes[1], Cultura), (FontStyle)Enum.Parse(typeof(FontStyle), partes[2]));
+            }
+            if (tipo.IsEnum)
+                return Enum.Parse(tipo, texto);
+            return Convert.ChangeType(texto, tipo, Cultura);
+        }
+    }
+}

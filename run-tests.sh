@@ -20,6 +20,7 @@ export XDG_DATA_HOME="$(mktemp -d)"
 pids=""
 cleanup() { [ -n "$pids" ] && kill $pids 2>/dev/null; rm -rf "$XDG_DATA_HOME"; }
 trap cleanup EXIT
+trap "exit 1" INT TERM
 
 Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &
 pids="$pids $!"
@@ -39,7 +40,8 @@ fi
 
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 status=0
-for dll in tests/*/bin/Debug/*.Tests.dll; do
+for proj in $(grep -o 'tests/[^"]*\.csproj' Etiquetas.slnx); do
+    dll="$(dirname "$proj")/bin/Debug/$(basename "$proj" .csproj).dll"
     echo "== $dll"
     ( cd "$(dirname "$dll")" && mono "$runner" "$(basename "$dll")" -noshadow ) || status=1
 done

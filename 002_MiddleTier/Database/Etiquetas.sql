@@ -83,5 +83,5 @@ INSERT INTO Produto (ID, Referencia, Nome, Formato, CategoriaID, FolhaCompriment
     FolhaQuantidadeColunas, FolhaQuantidadeLinhas, EtiquetaComprimento, EtiquetaAltura,
     EtiquetaDistanciaEntreColunas, EtiquetaDistanciaEntreLinhas, DataCadastro) VALUES
     (1, 'A4-3X7', 'Etiqueta A4 63 x 38 mm, 3 colunas e 7 linhas', 2, 1, 210, 297, 7, 7, 15, 15, 3, 7, 63, 38, 3, 0, '2026-01-05 10:00:00'),
-    (2, 'CD-LIVRO', 'Encarte de CD em livreto, seis partes', 5, 2, 297, 210, 6, 5, 45, 45, 6, 1, 46, 120, 2, 0, '2026-01-05 10:00:00'),
+    (2, 'CD-LIVRO', 'Encarte de CD em livreto, seis partes', 5, 2, 210, 297, 17, 17, 28, 29, 3, 2, 46, 120, 2, 0, '2026-01-05 10:00:00'),
     (3, 'A4-INTEIRA', 'Folha A4 inteira', 7, 3, 210, 297, 0, 0, 0, 0, 1, 1, 210, 297, 0, 0, '2026-01-05 10:00:00');

@@ -74,7 +74,7 @@ namespace MiddleTier.Tests
 
             Produto cd = mt.ExecutarSelect("Produto", null).Find(p => p.Referencia == "CD-LIVRO");
             Assert.Equal(FormatoProdutoEnum.LivroDuplo, cd.Formato);
-            Assert.Equal(6, cd.FolhaQuantidadeColunas);
+            Assert.Equal(3, cd.FolhaQuantidadeColunas);
             Assert.Equal(46m, cd.EtiquetaComprimento);
             Assert.Single(new BaseMT<CategoriaProduto>().ExecutarSelect("CategoriaProduto", new CategoriaProduto { Nome = "CD%" }));
 

@@ -58,7 +58,7 @@ namespace DrawingBoard2.Helpers
             int numero = numeroInicial;
             foreach (EtiquetaImpressao etiqueta in ordem)
             {
-                Etiqueta contorno = cd ? Etiqueta.ParteCD(etiqueta.X, simples) : Etiqueta;
+                Etiqueta contorno = cd ? Etiqueta.ParteCD(etiqueta.Y * Etiqueta.FolhaQuantidadeColunas + etiqueta.X, simples) : Etiqueta;
                 PointF posicao = Posicao(etiqueta.X, etiqueta.Y, cd, simples);
                 GraphicsState estadoEtiqueta = g.Save();
                 g.TranslateTransform(posicao.X, posicao.Y);
@@ -91,7 +91,7 @@ namespace DrawingBoard2.Helpers
             if (cd)
             {
                 for (int i = 0; i < x; i++)
-                    esquerda += Etiqueta.ParteCD(i, simples).Dimensoes.Width + Etiqueta.DistanciaEntreColunas;
+                    esquerda += Etiqueta.ParteCD(y * Etiqueta.FolhaQuantidadeColunas + i, simples).Dimensoes.Width + Etiqueta.DistanciaEntreColunas;
             }
             else
                 esquerda += x * (Etiqueta.Dimensoes.Width + Etiqueta.DistanciaEntreColunas);

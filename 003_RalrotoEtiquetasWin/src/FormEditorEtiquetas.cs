@@ -609,7 +609,7 @@ namespace Ralroto.Etiquetas.Win
             {
                 ENT.ArquivoEtiquetas obj = ObtemObjetoDoArquivo(nomeArquivo);
 
-                if (this.HasChildren)
+                if (this.MdiChildren.Length > 0)
                 {
                     this.MdiChildren.First().Close();
                 }
@@ -724,7 +724,7 @@ namespace Ralroto.Etiquetas.Win
         {
             try
             {
-                if (this.HasChildren)
+                if (this.MdiChildren.Length > 0)
                 {
                     this.MdiChildren.First().Close();
                 }
@@ -1009,7 +1009,7 @@ namespace Ralroto.Etiquetas.Win
                 {
                     PerguntaSalvaArquivo(sender, e);
                 }
-                if (this.HasChildren)
+                if (this.MdiChildren.Length > 0)
                 {
                     this.MdiChildren.First().Close();
                 }

@@ -1,0 +1,41 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Ralroto.Etiquetas.Win
+{
+    /// <summary>
+    /// Tells what the spreadsheet must hold before the file dialog opens; OK goes on.
+    /// </summary>
+    public class frmAbrirMalaDireta : Form
+    {
+        public frmAbrirMalaDireta()
+        {
+            Text = "Importar planilha";
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            StartPosition = FormStartPosition.CenterParent;
+            MaximizeBox = false;
+            MinimizeBox = false;
+            ShowInTaskbar = false;
+            ClientSize = new Size(420, 190);
+
+            Label lblInstrucoes = new Label();
+            lblInstrucoes.Name = "lblInstrucoes";
+            lblInstrucoes.Text =
+                "A planilha (.xls ou .xlsx) é lida da primeira aba:\n\n" +
+                "- a linha 1 traz os nomes das colunas, um por célula, a partir da coluna A e sem células vazias entre eles;\n" +
+                "- os dados começam na linha 2, um registro por linha, e terminam na primeira linha vazia;\n" +
+                "- cada linha preenche uma etiqueta.\n\n" +
+                "Feche a planilha no Excel antes de importá-la.";
+            lblInstrucoes.SetBounds(12, 12, 396, 130);
+
+            Button btnOk = new Button { Name = "btnOk", Text = "OK", DialogResult = DialogResult.OK };
+            btnOk.SetBounds(226, 150, 88, 28);
+            Button btnCancelar = new Button { Name = "btnCancelar", Text = "Cancelar", DialogResult = DialogResult.Cancel };
+            btnCancelar.SetBounds(320, 150, 88, 28);
+
+            Controls.AddRange(new Control[] { lblInstrucoes, btnOk, btnCancelar });
+            AcceptButton = btnOk;
+            CancelButton = btnCancelar;
+        }
+    }
+}

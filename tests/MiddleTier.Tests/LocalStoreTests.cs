@@ -78,7 +78,7 @@ namespace MiddleTier.Tests
             Assert.Equal(46m, cd.EtiquetaComprimento);
             Assert.Single(new BaseMT<CategoriaProduto>().ExecutarSelect("CategoriaProduto", new CategoriaProduto { Nome = "CD%" }));
 
-            Assert.Equal(2, mt.ExecutarCustomSelect("SELECT * FROM Produto WHERE FolhaQuantidadeLinhas > 1 OR Formato = 7").Count);
+            Assert.Equal(2, mt.ExecutarCustomSelect("SELECT * FROM Produto WHERE FolhaQuantidadeLinhas > 2 OR Formato = 7").Count);
             Assert.Equal("A4-INTEIRA", mt.ExecutarSelectObter("Produto", null, 3)[0].Referencia);
         }
 

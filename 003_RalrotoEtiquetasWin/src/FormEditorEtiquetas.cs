@@ -1369,7 +1369,10 @@ namespace Ralroto.Etiquetas.Win
                 PreviewDialog.Icon = Icon.ExtractAssociatedIcon(Application.ExecutablePath);
                 PreviewDialog.Document.DefaultPageSettings.PaperSize = oSize;
                 PreviewDialog.FormClosed += new FormClosedEventHandler(PreviewClose);
+                // Mono's preview leaves its own controller on the document; the next print needs the old one.
+                PrintController controlador = PreviewDialog.Document.PrintController;
                 PreviewDialog.ShowDialog();
+                PreviewDialog.Document.PrintController = controlador;
                 SequentialNumber.NumberGenerator = null;
                 SimpleTextBox.InPreview = false;
                 QRCode.InPreview = false;
@@ -1437,8 +1440,9 @@ namespace Ralroto.Etiquetas.Win
                     po.PrintDocument.PrinterSettings = form.printDoc.PrintDocument.PrinterSettings;
 
                     // This paper size is set after the printer settings are taken from the dialog,
-                    // and it is the size the job prints with.
-                    PaperSize ipsize = new PaperSize("Ralroto", (int)_produto.FolhaComprimento, (int)_produto.FolhaAltura);
+                    // and it is the size the job prints with: the sheet's millimetres in hundredths
+                    // of an inch, as the preview sizes it.
+                    PaperSize ipsize = new PaperSize("Ralroto", (int)_produto.FolhaComprimento.ToInch(), (int)_produto.FolhaAltura.ToInch());
                     po.PrintDocument.DefaultPageSettings.PaperSize = ipsize;
 
                     // Faz a impressão

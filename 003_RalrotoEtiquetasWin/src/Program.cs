@@ -16,6 +16,9 @@ namespace Ralroto.Etiquetas.Win
         [STAThread]
         static void Main(string[] args)
         {
+            // Under mono a synchronous service call made on a thread holding the WinForms
+            // synchronization context can wait for its reply until it times out.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             try

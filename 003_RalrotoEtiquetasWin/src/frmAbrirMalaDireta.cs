@@ -25,7 +25,7 @@ namespace Ralroto.Etiquetas.Win
                 "- a linha 1 traz os nomes das colunas, um por célula, a partir da coluna A e sem células vazias entre eles;\n" +
                 "- os dados começam na linha 2, um registro por linha, e terminam na primeira linha vazia;\n" +
                 "- cada linha preenche uma etiqueta.\n\n" +
-                "Feche a planilha no Excel antes de importá-la.";
+                "Feche a planilha em outros programas antes de importá-la.";
             lblInstrucoes.SetBounds(12, 12, 396, 130);
 
             Button btnOk = new Button { Name = "btnOk", Text = "OK", DialogResult = DialogResult.OK };

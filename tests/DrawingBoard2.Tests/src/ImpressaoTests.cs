@@ -140,6 +140,19 @@ namespace DrawingBoard2.Tests
             }
         }
 
+        [Fact]
+        public void Posicao_NoLivroCadaLinhaJuntaSuasPartes()
+        {
+            // 3 x 2 booklet of 46 x 120 mm parts: row 0 is square, narrow, page; row 1 is page, narrow, square.
+            Etiqueta folha = new Etiqueta(borderRadius: 0, onBorder: 0, width: 46, height: 120, backColor: Color.White, borderColor: Color.Black,
+                defined: true, id: 2, folhaFlowAfastamento: 15, folhaMargemEsquerdaInteira: 17, folhaMargemSuperiorInteira: 28,
+                distanciaEntreColunas: 2, distanciaEntreLinhas: 0, folhaQuantidadeColunas: 3, folhaQuantidadeLinhas: 2);
+            PrintLabel impressao = new PrintLabel(folha);
+
+            Assert.Equal(new PointF(17 + 120 + 2 + 6 + 2, 28), impressao.Posicao(2, 0, true, false));
+            Assert.Equal(new PointF(17 + 46 + 2 + 6 + 2, 148), impressao.Posicao(2, 1, true, false));
+        }
+
         private static int Escuros(Bitmap pagina, RectangleF area)
         {
             int total = 0;

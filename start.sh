@@ -4,15 +4,12 @@
 # Usage: bash start.sh [product reference]   (default: the first product of the local database)
 set -u
 cd "$(dirname "$0")"
-root=$(pwd)
 exe=003_RalrotoEtiquetasWin/bin/Debug/RalrotoEtiquetasWin.exe
 servico=stubs/ServicoEtiquetas/bin/Debug/ServicoEtiquetas.exe
 
-if [ ! -f "$exe" ] || [ ! -f "$servico" ] || [ -n "$(find 001_ENT 002_MiddleTier 003_RalrotoEtiquetasWin Util DrawingBoard2 stubs \
-        -path '*/bin' -prune -o -path '*/obj' -prune -o -type f -newer "$exe" -print -quit)" ]; then
-    dotnet build 003_RalrotoEtiquetasWin/RalrotoEtiquetasWin.csproj -v q -nologo || exit 1
-    dotnet build stubs/ServicoEtiquetas/ServicoEtiquetas.csproj -v q -nologo || exit 1
-fi
+# dotnet build is incremental: it only rebuilds what changed.
+dotnet build 003_RalrotoEtiquetasWin/RalrotoEtiquetasWin.csproj -v q -nologo || exit 1
+dotnet build stubs/ServicoEtiquetas/ServicoEtiquetas.csproj -v q -nologo || exit 1
 
 export MONO_IOMAP=all
 pid=""

@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Ralroto.Etiquetas.Win
@@ -7,7 +6,7 @@ namespace Ralroto.Etiquetas.Win
     /// A modeless progress window. Its Cancelar button only raises the Cancelar flag; the caller
     /// reads it between steps and closes the window with FecharForm.
     /// </summary>
-    public class FormBarraProgresso : Form
+    public class FormBarraProgresso : FormDialogo
     {
         private Label lblTexto;
         private ProgressBar barra;
@@ -43,24 +42,18 @@ namespace Ralroto.Etiquetas.Win
         public bool Cancelar { get; set; }
 
         public FormBarraProgresso()
+            : base("Aguarde", 380, 110)
         {
-            Text = "Aguarde";
-            FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterScreen;
             ControlBox = false;
-            ShowInTaskbar = false;
             TopMost = true;
-            ClientSize = new Size(380, 110);
 
             lblTexto = new Label { Name = "lblTexto" };
             lblTexto.SetBounds(12, 12, 356, 20);
             barra = new ProgressBar { Name = "barra" };
             barra.SetBounds(12, 38, 356, 22);
-            Button btnCancelar = new Button { Name = "btnCancelar", Text = "Cancelar" };
-            btnCancelar.SetBounds(280, 70, 88, 28);
-            btnCancelar.Click += (s, e) => Cancelar = true;
-
-            Controls.AddRange(new Control[] { lblTexto, barra, btnCancelar });
+            Controls.AddRange(new Control[] { lblTexto, barra });
+            Botao("btnCancelar", "Cancelar", DialogResult.None, 280, 70, 88, 28).Click += (s, e) => Cancelar = true;
         }
 
         public void FecharForm()

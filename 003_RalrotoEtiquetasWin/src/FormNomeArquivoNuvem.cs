@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Ralroto.Etiquetas.Win
@@ -7,7 +6,7 @@ namespace Ralroto.Etiquetas.Win
     /// <summary>
     /// Asks the name a label is saved under in the cloud; OK only with a name.
     /// </summary>
-    public class FormNomeArquivoNuvem : Form
+    public class FormNomeArquivoNuvem : FormDialogo
     {
         private TextBox txtNome;
         private Button btnOk;
@@ -19,14 +18,8 @@ namespace Ralroto.Etiquetas.Win
         }
 
         public FormNomeArquivoNuvem()
+            : base("Salvar na nuvem", 360, 110)
         {
-            Text = "Salvar na nuvem";
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            ShowInTaskbar = false;
-            ClientSize = new Size(360, 110);
 
             Label lblNome = new Label();
             lblNome.Text = "Nome da etiqueta:";
@@ -38,22 +31,11 @@ namespace Ralroto.Etiquetas.Win
             txtNome.SetBounds(12, 38, 336, 22);
             txtNome.TextChanged += (s, e) => btnOk.Enabled = NomeEtiqueta.Length > 0;
 
-            btnOk = new Button();
-            btnOk.Name = "btnOk";
-            btnOk.Text = "OK";
+            Controls.AddRange(new Control[] { lblNome, txtNome });
+            btnOk = Botao("btnOk", "OK", DialogResult.OK, 166, 72, 88, 28);
             btnOk.Enabled = false;
-            btnOk.DialogResult = DialogResult.OK;
-            btnOk.SetBounds(166, 72, 88, 28);
-
-            Button btnCancelar = new Button();
-            btnCancelar.Name = "btnCancelar";
-            btnCancelar.Text = "Cancelar";
-            btnCancelar.DialogResult = DialogResult.Cancel;
-            btnCancelar.SetBounds(260, 72, 88, 28);
-
-            Controls.AddRange(new Control[] { lblNome, txtNome, btnOk, btnCancelar });
             AcceptButton = btnOk;
-            CancelButton = btnCancelar;
+            CancelButton = Botao("btnCancelar", "Cancelar", DialogResult.Cancel, 260, 72, 88, 28);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,7 +11,7 @@ namespace Ralroto.Etiquetas.Win
     /// and the numbering order. OK fills printDoc (the PrintObject it was given) and sets the
     /// editor's Tag: "S1" numbers vertically, "S2" horizontally, null prints without numbers.
     /// </summary>
-    public class PrintOptionsForm : Form
+    public class PrintOptionsForm : FormDialogo
     {
         public PrintObject printDoc;
         private FormEditorEtiquetas editor;
@@ -27,17 +26,10 @@ namespace Ralroto.Etiquetas.Win
         private RadioButton rdbHorizontal;
 
         public PrintOptionsForm(ref PrintObject po, int paginas, FormEditorEtiquetas editor, int inicio, int fim, int incremento)
+            : base("Imprimir", 420, 330)
         {
             printDoc = po;
             this.editor = editor;
-
-            Text = "Imprimir";
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            ShowInTaskbar = false;
-            ClientSize = new Size(420, 330);
 
             cmbImpressora = new ComboBox();
             cmbImpressora.Name = "cmbImpressora";
@@ -84,14 +76,10 @@ namespace Ralroto.Etiquetas.Win
             lblResumo.SetBounds(12, 245, 396, 30);
             Controls.Add(lblResumo);
 
-            Button btnOk = new Button { Name = "btnOk", Text = "Imprimir" };
-            btnOk.SetBounds(226, 288, 88, 30);
+            Button btnOk = Botao("btnOk", "Imprimir", DialogResult.None, 226, 288, 88, 30);
             btnOk.Click += btnOk_Click;
-            Button btnCancelar = new Button { Name = "btnCancelar", Text = "Cancelar", DialogResult = DialogResult.Cancel };
-            btnCancelar.SetBounds(320, 288, 88, 30);
-            Controls.AddRange(new Control[] { btnOk, btnCancelar });
             AcceptButton = btnOk;
-            CancelButton = btnCancelar;
+            CancelButton = Botao("btnCancelar", "Cancelar", DialogResult.Cancel, 320, 288, 88, 30);
         }
 
         private NumericUpDown Numero(string nome, int minimo, int maximo, int valor)

@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Ralroto.Etiquetas.Win
@@ -6,17 +5,11 @@ namespace Ralroto.Etiquetas.Win
     /// <summary>
     /// Tells what the spreadsheet must hold before the file dialog opens; OK goes on.
     /// </summary>
-    public class frmAbrirMalaDireta : Form
+    public class frmAbrirMalaDireta : FormDialogo
     {
         public frmAbrirMalaDireta()
+            : base("Importar planilha", 420, 190)
         {
-            Text = "Importar planilha";
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            ShowInTaskbar = false;
-            ClientSize = new Size(420, 190);
 
             Label lblInstrucoes = new Label();
             lblInstrucoes.Name = "lblInstrucoes";
@@ -28,14 +21,9 @@ namespace Ralroto.Etiquetas.Win
                 "Feche a planilha em outros programas antes de importá-la.";
             lblInstrucoes.SetBounds(12, 12, 396, 130);
 
-            Button btnOk = new Button { Name = "btnOk", Text = "OK", DialogResult = DialogResult.OK };
-            btnOk.SetBounds(226, 150, 88, 28);
-            Button btnCancelar = new Button { Name = "btnCancelar", Text = "Cancelar", DialogResult = DialogResult.Cancel };
-            btnCancelar.SetBounds(320, 150, 88, 28);
-
-            Controls.AddRange(new Control[] { lblInstrucoes, btnOk, btnCancelar });
-            AcceptButton = btnOk;
-            CancelButton = btnCancelar;
+            Controls.Add(lblInstrucoes);
+            AcceptButton = Botao("btnOk", "OK", DialogResult.OK, 226, 150, 88, 28);
+            CancelButton = Botao("btnCancelar", "Cancelar", DialogResult.Cancel, 320, 150, 88, 28);
         }
     }
 }

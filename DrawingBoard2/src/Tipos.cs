@@ -1,5 +1,4 @@
 using System;
-using DrawingBoard2.Shapes;
 
 namespace DrawingBoard2
 {
@@ -38,18 +37,9 @@ namespace DrawingBoard2
     public delegate void ObjectChangedEvent(object sender, PropertyEventArgs e);
 
     /// <summary>
-    /// A change the user made: the shape involved (null when several or none) and what was done.
+    /// A change the user made to the drawing.
     /// </summary>
     public class PropertyEventArgs : EventArgs
     {
-        public PropertyEventArgs(ShapeElement forma, string acao)
-        {
-            Forma = forma;
-            Acao = acao;
-        }
-
-        public ShapeElement Forma { get; private set; }
-
-        public string Acao { get; private set; }
     }
 }

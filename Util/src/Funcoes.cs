@@ -57,7 +57,8 @@ namespace Util
             try
             {
                 HttpWebRequest requisicao = (HttpWebRequest)WebRequest.Create(cliente.Endpoints[0].Address);
-                requisicao.Timeout = 3000;
+                // A running service can stall for seconds under mono; an absent one refuses at once.
+                requisicao.Timeout = 15000;
                 using (requisicao.GetResponse())
                 {
                     return true;

@@ -19,11 +19,6 @@ namespace Microsoft.AspNet.Identity
         /// </summary>
         public Task<ClaimsIdentity> CreateIdentityAsync(TUser user, string authenticationType)
         {
-            if (user == null)
-            {
-                throw new ArgumentNullException("user");
-            }
-
             var identity = new ClaimsIdentity(authenticationType, ClaimTypes.Name, ClaimTypes.Role);
             identity.AddClaim(new Claim(ClaimTypes.NameIdentifier, user.Id));
             identity.AddClaim(new Claim(ClaimTypes.Name, user.UserName ?? ""));

@@ -143,7 +143,7 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>The cell's value: text as string, numbers as double, null when empty.</summary>
         public object Value
         {
-            get { return _linha > 0 && _coluna > 0 ? _folha.Valor(_linha, _coluna) : null; }
+            get { return _folha.Valor(_linha, _coluna); }
         }
     }
 }

@@ -110,18 +110,14 @@ namespace System.Windows.Forms
     {
     }
 
-    public class RibbonTab
+    /// <summary>
+    /// Text and Visible of a tab, panel or item; changing either tells the owner.
+    /// </summary>
+    public abstract class RibbonElemento
     {
         private string _text;
         private bool _visible = true;
         internal Action Mudou;
-
-        public RibbonTab()
-        {
-            Panels = new RibbonCollection<RibbonPanel>(p => p.Mudou = Avisar, Avisar);
-        }
-
-        public RibbonCollection<RibbonPanel> Panels { get; private set; }
 
         public string Text
         {
@@ -135,19 +131,25 @@ namespace System.Windows.Forms
             set { _visible = value; Avisar(); }
         }
 
-        private void Avisar()
+        internal void Avisar()
         {
             if (Mudou != null)
                 Mudou();
         }
     }
 
-    public class RibbonPanel
+    public class RibbonTab : RibbonElemento
     {
-        private string _text;
-        private bool _visible = true;
-        internal Action Mudou;
+        public RibbonTab()
+        {
+            Panels = new RibbonCollection<RibbonPanel>(p => p.Mudou = Avisar, Avisar);
+        }
 
+        public RibbonCollection<RibbonPanel> Panels { get; private set; }
+    }
+
+    public class RibbonPanel : RibbonElemento
+    {
         public RibbonPanel()
         {
             Items = new RibbonCollection<RibbonItem>(i => i.Mudou = Avisar, Avisar);
@@ -158,24 +160,6 @@ namespace System.Windows.Forms
         public bool ButtonMoreEnabled { get; set; }
 
         public bool ButtonMoreVisible { get; set; }
-
-        public string Text
-        {
-            get { return _text; }
-            set { _text = value; Avisar(); }
-        }
-
-        public bool Visible
-        {
-            get { return _visible; }
-            set { _visible = value; Avisar(); }
-        }
-
-        private void Avisar()
-        {
-            if (Mudou != null)
-                Mudou();
-        }
     }
 
     /// <summary>

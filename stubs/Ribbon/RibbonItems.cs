@@ -7,27 +7,11 @@ using System.Linq;
 
 namespace System.Windows.Forms
 {
-    public abstract class RibbonItem
+    public abstract class RibbonItem : RibbonElemento
     {
         public enum RibbonItemTextAlignment
         {
             Center
-        }
-
-        private string _text;
-        private bool _visible = true;
-        internal Action Mudou;
-
-        public string Text
-        {
-            get { return _text; }
-            set { _text = value; Avisar(); }
-        }
-
-        public bool Visible
-        {
-            get { return _visible; }
-            set { _visible = value; Avisar(); }
         }
 
         public string ToolTip { get; set; }
@@ -56,12 +40,6 @@ namespace System.Windows.Forms
         /// The control that shows the item, sized; alturaGrande is the height of a whole column.
         /// </summary>
         internal abstract Control CriarControle(Font fonte, bool grande, int alturaGrande);
-
-        internal void Avisar()
-        {
-            if (Mudou != null)
-                Mudou();
-        }
 
         internal static int LarguraTexto(string texto, Font fonte)
         {
@@ -255,13 +233,6 @@ namespace System.Windows.Forms
         public RibbonItem SelectedItem
         {
             get { return _selecionado; }
-            set
-            {
-                _selecionado = value;
-                if (value != null)
-                    _textBoxText = value.Text;
-                Avisar();
-            }
         }
 
         public bool AllowTextEdit

@@ -8,15 +8,10 @@ namespace SignIn
     public static class Acesso
     {
         /// <summary>
-        /// The ID of the user with this login (case ignored). Throws when the login is empty or
-        /// not found.
+        /// The ID of the user with this login (case ignored). Throws when it is not found.
         /// </summary>
         public static int Entrar(string login)
         {
-            if (string.IsNullOrWhiteSpace(login))
-            {
-                throw new Exception("Usuário não informado.");
-            }
             string arquivo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Usuarios.txt");
             foreach (string linha in File.ReadAllLines(arquivo))
             {

@@ -109,7 +109,7 @@ namespace Editor.Tests
 
     /// <summary>
     /// Answers the modal windows opened while it lives: message boxes are recorded and answered
-    /// with Resposta; any other window goes to the first handler that takes it.
+    /// No; any other window goes to the first handler that takes it.
     /// </summary>
     class Dialogos : IDisposable
     {
@@ -117,7 +117,6 @@ namespace Editor.Tests
         readonly List<Func<Form, bool>> tratadores;
         readonly HashSet<Form> vistos = new HashSet<Form>();
         public readonly List<string> Mensagens = new List<string>();
-        public DialogResult Resposta = DialogResult.No;
 
         public Dialogos(params Func<Form, bool>[] tratadores)
         {
@@ -129,7 +128,7 @@ namespace Editor.Tests
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         Mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                        f.DialogResult = Resposta;
+                        f.DialogResult = DialogResult.No;
                         vistos.Add(f);
                         continue;
                     }

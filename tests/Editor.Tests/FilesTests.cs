@@ -69,6 +69,7 @@ namespace Editor.Tests
             EditorTeste.DesenharPropria(aberto, 0);
             Assert.NotNull(aberto.Etiquetas.MiniEtiquetas[1].Image);
             Assert.NotNull(aberto.Etiquetas.MiniEtiquetas[4].Image);
+            File.Delete(arquivo);
             editor.Dispose();
             aberto.Dispose();
         }
@@ -87,6 +88,7 @@ namespace Editor.Tests
             Assert.Same(area, editor.AreaDesenho);
             Assert.Equal(xml, editor.Etiquetas.EtiquetaTodasEditada.Xml);
             Assert.Null(editor.CaminhoArquivoSalvo);
+            File.Delete(arquivo);
             editor.Dispose();
         }
 
@@ -163,6 +165,7 @@ namespace Editor.Tests
             Assert.False(modelo.ArquivoSalvo);
             Assert.Null(modelo.CaminhoArquivoSalvo);
             Assert.Equal("Nova Etiqueta.pim", modelo.AreaDesenho.Text);
+            File.Delete(arquivo);
             editor.Dispose();
             modelo.Dispose();
         }

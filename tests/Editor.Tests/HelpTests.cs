@@ -45,7 +45,6 @@ namespace Editor.Tests
         {
             public string[] Ajuda()
             {
-                WindowsFormsSynchronizationContext.AutoInstall = false;
                 FormEditorEtiquetas editor = EditorTeste.Novo(EditorTeste.Produto());
                 using (Dialogos dialogos = new Dialogos())
                 {
@@ -71,6 +70,7 @@ namespace Editor.Tests
             finally
             {
                 AppDomain.Unload(dominio);
+                File.Delete(config);
             }
         }
     }

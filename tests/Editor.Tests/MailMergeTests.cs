@@ -49,6 +49,7 @@ namespace Editor.Tests
         {
             editor.openFileDialog1.FileName = arquivo;
             EditorTeste.Chamar(editor, "openFileDialog1_FileOk", editor.openFileDialog1, new CancelEventArgs());
+            File.Delete(arquivo);
         }
 
         static MalaDireta Mala(FormEditorEtiquetas editor)

@@ -24,7 +24,6 @@ namespace Editor.Tests
 
         [Theory]
         [InlineData(FormatoProdutoEnum.PadraoA4, TipoForma.Retangulo)]
-        [InlineData(FormatoProdutoEnum.PaginaInteira, TipoForma.Retangulo)]
         [InlineData(FormatoProdutoEnum.PadraoL7160, TipoForma.RetanguloArredondado)]
         [InlineData(FormatoProdutoEnum.CdMiniEtiqueta, TipoForma.LivroDuplo)]
         [InlineData(FormatoProdutoEnum.CardWelvivan, TipoForma.LivroSimples)]

@@ -153,11 +153,11 @@ namespace MiddleTier.Tests
         }
 
         [Fact]
-        public void IdentidadeDoUsuario()
+        public async System.Threading.Tasks.Task IdentidadeDoUsuario()
         {
             var usuario = new AspNetUsers { UserName = "maria" };
 
-            ClaimsIdentity identidade = usuario.GenerateUserIdentityAsync(new UserManager<AspNetUsers>()).Result;
+            ClaimsIdentity identidade = await usuario.GenerateUserIdentityAsync(new UserManager<AspNetUsers>());
 
             Assert.Equal(DefaultAuthenticationTypes.ApplicationCookie, identidade.AuthenticationType);
             Assert.Equal("maria", identidade.Name);

@@ -33,7 +33,6 @@ namespace DrawingBoard2.Controls
         private Etiqueta _etiquetaBase;
         private Etiqueta _etiqueta;
         private int _indiceCD = -1;
-        private bool _simplesCD;
         private DrawingOption _option;
         private float _zoom = 1f;
         private PointF _deslocamento = new PointF(20, 20);
@@ -160,7 +159,7 @@ namespace DrawingBoard2.Controls
                 return;
             _shapeManager.Shapes.Remove(forma);
             _shapeManager.SelectedElement = null;
-            Registrar(forma, "Remover");
+            Registrar();
         }
 
         public void CopySelected()
@@ -185,7 +184,7 @@ namespace DrawingBoard2.Controls
                 _shapeManager.SelectedElement = forma;
             }
             _areaTransferencia = _serializador.Serialize(formas);
-            Registrar(_shapeManager.SelectedElement, "Colar");
+            Registrar();
         }
 
         /// <summary>
@@ -201,7 +200,7 @@ namespace DrawingBoard2.Controls
             _shapeManager.Shapes.AddRange((List<ShapeElement>)_serializador.Deserialize(_estadoAtual));
             Invalidate();
             if (OnObjectChange != null)
-                OnObjectChange(this, new PropertyEventArgs(null, "Desfazer"));
+                OnObjectChange(this, new PropertyEventArgs());
         }
 
         public void RotateLeft()
@@ -219,7 +218,7 @@ namespace DrawingBoard2.Controls
             if (_shapeManager.SelectedElement == null)
                 return;
             _shapeManager.SelectedElement.Rotation = 0;
-            Registrar(_shapeManager.SelectedElement, "Rotacionar");
+            Registrar();
         }
 
         private void Girar(float graus)
@@ -228,7 +227,7 @@ namespace DrawingBoard2.Controls
             if (forma == null)
                 return;
             forma.Rotation = ((forma.Rotation + graus) % 360 + 360) % 360;
-            Registrar(forma, "Rotacionar");
+            Registrar();
         }
 
         /// <summary>
@@ -264,7 +263,7 @@ namespace DrawingBoard2.Controls
                 return;
             _shapeManager.Shapes.Remove(forma);
             _shapeManager.Shapes.Insert(Math.Max(0, Math.Min(indice, _shapeManager.Shapes.Count)), forma);
-            Registrar(forma, "Ordem");
+            Registrar();
         }
 
         public void ZoomIn()
@@ -282,11 +281,9 @@ namespace DrawingBoard2.Controls
         /// </summary>
         public void ZoomToFit(int width, int height)
         {
-            if (_etiqueta == null || _etiqueta.Dimensoes.Width <= 0 || _etiqueta.Dimensoes.Height <= 0)
-                return;
             int w = ClientSize.Width > 0 ? Math.Min(width, ClientSize.Width) : width;
             int h = ClientSize.Height > 0 ? Math.Min(height, ClientSize.Height) : height;
-            int margem = Math.Max(0, _etiqueta.FolhaFlowAfastamento);
+            int margem = _etiqueta.FolhaFlowAfastamento;
             _zoom = Math.Max(0.1f, Math.Min(20f, Math.Min((w - 2f * margem) / _etiqueta.Dimensoes.Width, (h - 2f * margem) / _etiqueta.Dimensoes.Height) / PixelsPorMm));
             _deslocamento = new PointF((w - _etiqueta.Dimensoes.Width * Escala) / 2f, (h - _etiqueta.Dimensoes.Height * Escala) / 2f);
             Invalidate();
@@ -298,8 +295,8 @@ namespace DrawingBoard2.Controls
         }
 
         /// <summary>
-        /// Redraws after a property change. tudo also reloads the images; forma is the changed shape (null: the
-        /// selected one); notificar records the change for Undo and raises OnObjectChange when the drawing changed.
+        /// Redraws after a property change. tudo also reloads the images; notificar records the change for Undo and
+        /// raises OnObjectChange when the drawing changed. forma is not used.
         /// </summary>
         public void ReDraw(bool tudo, ShapeElement forma, bool notificar)
         {
@@ -309,23 +306,22 @@ namespace DrawingBoard2.Controls
                     imagem.Recarregar();
             }
             if (notificar && _acao == Acao.Nenhuma)
-                Registrar(forma ?? _shapeManager.SelectedElement, "Propriedade");
+                Registrar();
             Invalidate();
         }
 
         /// <summary>
-        /// Shows the outline of part indice (0..5) of the disc/booklet strip.
+        /// Shows the outline of part indice (0..5) of the disc/booklet strip (both booklet kinds share it).
         /// </summary>
         public void TrocaEtiquetaCD(int indice, bool simples)
         {
             _indiceCD = indice;
-            _simplesCD = simples;
             AplicarEtiqueta();
         }
 
         private void AplicarEtiqueta()
         {
-            _etiqueta = (_etiquetaBase != null && _indiceCD >= 0) ? _etiquetaBase.ParteCD(_indiceCD, _simplesCD) : _etiquetaBase;
+            _etiqueta = _indiceCD >= 0 ? _etiquetaBase.ParteCD(_indiceCD) : _etiquetaBase;
             Invalidate();
         }
 
@@ -358,7 +354,7 @@ namespace DrawingBoard2.Controls
         /// <summary>
         /// Records the drawing after a change (for Undo) and tells OnObjectChange, when something did change.
         /// </summary>
-        private void Registrar(ShapeElement forma, string acao)
+        private void Registrar()
         {
             Invalidate();
             string xml = SerializeXML();
@@ -367,7 +363,7 @@ namespace DrawingBoard2.Controls
             _desfazer.Push(_estadoAtual);
             _estadoAtual = xml;
             if (OnObjectChange != null)
-                OnObjectChange(this, new PropertyEventArgs(forma, acao));
+                OnObjectChange(this, new PropertyEventArgs());
         }
 
         #endregion
@@ -383,8 +379,7 @@ namespace DrawingBoard2.Controls
             GraphicsState estado = g.Save();
             g.TranslateTransform(_deslocamento.X, _deslocamento.Y);
             g.ScaleTransform(Escala, Escala);
-            if (_etiqueta != null)
-                _etiqueta.Draw(g, TipoForma == TipoForma.RetanguloArredondado);
+            _etiqueta.Draw(g, TipoForma == TipoForma.RetanguloArredondado);
             foreach (ShapeElement forma in _shapeManager.Shapes)
             {
                 forma.Quadro = this;
@@ -409,7 +404,7 @@ namespace DrawingBoard2.Controls
                 }
             }
             ShapeElement selecionada = _shapeManager.SelectedElement;
-            if (selecionada != null && _shapeManager.Shapes.Contains(selecionada))
+            if (selecionada != null)
             {
                 using (Pen contorno = new Pen(Color.RoyalBlue) { DashStyle = DashStyle.Dash })
                 {
@@ -577,17 +572,12 @@ namespace DrawingBoard2.Controls
                     nova.Width = nova is Line ? 30 : (nova is TextShape || nova is RichTextBoxShape || nova is BarCodeShape ? 40 : 20);
                     nova.Height = nova is Line ? 0 : 20;
                 }
-                Registrar(nova, "Adicionar");
+                Registrar();
                 _shapeManager.SelectedElement = nova;
                 return;
             }
-            ShapeElement forma = _shapeManager.SelectedElement;
-            if (forma == null)
-                return;
-            if (acao == Acao.Movendo)
-                Registrar(forma, "Mover");
-            else if (acao == Acao.Redimensionando)
-                Registrar(forma, "Redimensionar");
+            if (acao == Acao.Movendo || acao == Acao.Redimensionando)
+                Registrar();
         }
 
         protected override void OnMouseDoubleClick(MouseEventArgs e)
@@ -597,7 +587,7 @@ namespace DrawingBoard2.Controls
                 return;
             ShapeElement forma = FormaEm(ParaMm(e.Location));
             if (forma != null && forma.Editar())
-                Registrar(forma, "Texto");
+                Registrar();
         }
 
         private ShapeElement FormaEm(PointF mm)
@@ -684,7 +674,7 @@ namespace DrawingBoard2.Controls
             ListaImagens.Add(nome);
             ImageBox caixa = new ImageBox { NomeImagem = nome, X = mm.X, Y = mm.Y, Width = 20, Height = 20 };
             Image imagem = caixa.Imagem;
-            if (imagem != null && _etiqueta != null)
+            if (imagem != null)
             {
                 float w = imagem.Width / PixelsPorMm, h = imagem.Height / PixelsPorMm;
                 float reducao = Math.Min(1f, Math.Min(_etiqueta.Dimensoes.Width / w, _etiqueta.Dimensoes.Height / h));
@@ -692,7 +682,7 @@ namespace DrawingBoard2.Controls
                 caixa.Height = h * reducao;
             }
             _shapeManager.Shapes.Add(caixa);
-            Registrar(caixa, "Adicionar");
+            Registrar();
             _shapeManager.SelectedElement = caixa;
         }
 

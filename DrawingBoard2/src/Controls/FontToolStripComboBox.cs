@@ -22,8 +22,7 @@ namespace DrawingBoard2.Controls
         public FontToolStripComboBox(IContainer container)
             : this()
         {
-            if (container != null)
-                container.Add(this);
+            container.Add(this);
         }
 
         /// <summary>

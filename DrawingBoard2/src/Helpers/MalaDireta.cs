@@ -40,7 +40,7 @@ namespace DrawingBoard2.Helpers
         /// </summary>
         public List<string> ProximaLinha()
         {
-            if (Matriz == null || _linhaAtual >= Matriz.Count)
+            if (_linhaAtual >= Matriz.Count)
                 return null;
             return Matriz[_linhaAtual++];
         }
@@ -51,7 +51,7 @@ namespace DrawingBoard2.Helpers
         public string Valor(List<string> linha, string coluna)
         {
             int indice = NomeColunas.IndexOf(coluna);
-            if (linha == null || indice < 0 || indice >= linha.Count)
+            if (indice < 0 || indice >= linha.Count)
                 return null;
             return linha[indice];
         }

@@ -34,10 +34,9 @@ namespace DrawingBoard2.Helpers
         public Etiqueta Etiqueta { get; set; }
 
         /// <summary>
-        /// Draws every label of the sheet at its place. Hard margins are in hundredths of an inch and are taken off only
-        /// on a real printer (not in preview). A label with shapes takes the next merge row and, when it has a
-        /// SequentialNumber, the next generator number; when either runs out its slot stays blank. With exibeNumeros each
-        /// slot shows its order number, starting at numeroInicial. The preview also shows the label outlines.
+        /// Draws every label of the sheet at its place. Hard margins (hundredths of an inch) are taken off only on a
+        /// printer. A label with shapes takes the next merge row and sequence number; when either runs out it stays
+        /// blank. exibeNumeros writes each slot's order number from numeroInicial; the preview also draws outlines.
         /// </summary>
         public void Print(PrintPageEventArgs e, float hardMarginLeft, float hardMarginTop, bool preview, int numeroInicial,
             List<EtiquetaImpressao> etiquetas, MalaDireta malaDireta, bool exibeNumeros, enumDirecaoImpressao direcao, TipoForma tipoForma)
@@ -50,7 +49,6 @@ namespace DrawingBoard2.Helpers
             g.SmoothingMode = SmoothingMode.AntiAlias;
 
             bool cd = tipoForma == TipoForma.LivroDuplo || tipoForma == TipoForma.LivroSimples;
-            bool simples = tipoForma == TipoForma.LivroSimples;
             IEnumerable<EtiquetaImpressao> ordem = direcao == enumDirecaoImpressao.vertical
                 ? etiquetas.OrderBy(f => f.X).ThenBy(f => f.Y)
                 : etiquetas.OrderBy(f => f.Y).ThenBy(f => f.X);
@@ -58,13 +56,13 @@ namespace DrawingBoard2.Helpers
             int numero = numeroInicial;
             foreach (EtiquetaImpressao etiqueta in ordem)
             {
-                Etiqueta contorno = cd ? Etiqueta.ParteCD(etiqueta.Y * Etiqueta.FolhaQuantidadeColunas + etiqueta.X, simples) : Etiqueta;
-                PointF posicao = Posicao(etiqueta.X, etiqueta.Y, cd, simples);
+                Etiqueta contorno = cd ? Etiqueta.ParteCD(etiqueta.Y * Etiqueta.FolhaQuantidadeColunas + etiqueta.X) : Etiqueta;
+                PointF posicao = Posicao(etiqueta.X, etiqueta.Y, cd);
                 GraphicsState estadoEtiqueta = g.Save();
                 g.TranslateTransform(posicao.X, posicao.Y);
                 if (preview)
                     contorno.Draw(g, tipoForma == TipoForma.RetanguloArredondado);
-                if (etiqueta.Formas != null && etiqueta.Formas.Count > 0 && Preparar(etiqueta.Formas, malaDireta))
+                if (etiqueta.Formas.Count > 0 && Preparar(etiqueta.Formas, malaDireta))
                 {
                     g.SetClip(new RectangleF(0, 0, contorno.Dimensoes.Width, contorno.Dimensoes.Height), CombineMode.Intersect);
                     foreach (ShapeElement forma in etiqueta.Formas)
@@ -85,13 +83,13 @@ namespace DrawingBoard2.Helpers
         /// <summary>
         /// Top-left corner of label (x, y) on the page, in mm, with the margin adjustments.
         /// </summary>
-        public PointF Posicao(int x, int y, bool cd, bool simples)
+        public PointF Posicao(int x, int y, bool cd)
         {
             float esquerda = Etiqueta.FolhaMargemEsquerdaInteira + Etiqueta.AjusteMargemEsquerda / 2f;
             if (cd)
             {
                 for (int i = 0; i < x; i++)
-                    esquerda += Etiqueta.ParteCD(y * Etiqueta.FolhaQuantidadeColunas + i, simples).Dimensoes.Width + Etiqueta.DistanciaEntreColunas;
+                    esquerda += Etiqueta.ParteCD(y * Etiqueta.FolhaQuantidadeColunas + i).Dimensoes.Width + Etiqueta.DistanciaEntreColunas;
             }
             else
                 esquerda += x * (Etiqueta.Dimensoes.Width + Etiqueta.DistanciaEntreColunas);

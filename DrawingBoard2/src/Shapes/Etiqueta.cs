@@ -78,9 +78,9 @@ namespace DrawingBoard2.Shapes
 
         /// <summary>
         /// The outline of part indice (0..5) of the disc/booklet strip: 0 and 5 are height x height squares, 1 and 4 the
-        /// narrow spines (6/46 of the width), 2 and 3 the label itself. Both booklet kinds share this geometry.
+        /// narrow spines (6/46 of the width), 2 and 3 the label itself.
         /// </summary>
-        public Etiqueta ParteCD(int indice, bool simples)
+        public Etiqueta ParteCD(int indice)
         {
             Etiqueta parte = Clone();
             int w = Dimensoes.Width, h = Dimensoes.Height;

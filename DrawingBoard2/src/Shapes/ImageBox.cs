@@ -58,7 +58,6 @@ namespace DrawingBoard2.Shapes
                     }
                     catch (Exception)
                     {
-                        _imagem = null;
                     }
                 }
                 return _imagem;
@@ -138,7 +137,7 @@ namespace DrawingBoard2.Shapes
             }
 
             RectangleF destino = r;
-            if (ManterProporcoes && imagem.Width > 0 && imagem.Height > 0)
+            if (ManterProporcoes)
             {
                 float escala = Math.Min(r.Width / imagem.Width, r.Height / imagem.Height);
                 destino = new RectangleF(r.X + (r.Width - imagem.Width * escala) / 2f, r.Y + (r.Height - imagem.Height * escala) / 2f,

@@ -42,13 +42,7 @@ namespace DrawingBoard2.Shapes
         internal override bool Editar()
         {
             using (RichTextBoxForm form = new RichTextBoxForm(true))
-            {
-                form.Rtf = Rtf;
-                if (form.ShowDialog() != DialogResult.OK)
-                    return false;
-                Rtf = form.Rtf;
-                return true;
-            }
+                return ShowRichEditor(form);
         }
 
         protected override void DesenharForma(Graphics g, RectangleF r)

@@ -29,7 +29,7 @@ namespace DrawingBoard2.Shapes
 
         protected void DesenharTexto(Graphics g, string texto, RectangleF r)
         {
-            using (System.Drawing.Drawing2D.GraphicsPath caminho = new System.Drawing.Drawing2D.GraphicsPath())
+            using (GraphicsPath caminho = new GraphicsPath())
             {
                 caminho.AddRectangle(r);
                 PreencherEContornar(g, caminho, r);
@@ -61,7 +61,7 @@ namespace DrawingBoard2.Shapes
         /// </summary>
         internal static string ValorVinculado(MalaDireta malaDireta, List<string> linha, string campo, string semDados, bool emPreview)
         {
-            string valor = (malaDireta == null || linha == null) ? null : malaDireta.Valor(linha, campo);
+            string valor = linha == null ? null : malaDireta.Valor(linha, campo);
             if (valor != null)
                 return valor;
             return emPreview ? "<<" + campo + ">>" : semDados;

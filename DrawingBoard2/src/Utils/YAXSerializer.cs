@@ -11,7 +11,7 @@ using System.Xml.Serialization;
 namespace DrawingBoard2.Utils
 {
     /// <summary>
-    /// Plain XML serializer for the board's shapes. A List&lt;T&gt; becomes &lt;ListOfT&gt; with one element per item named
+    /// Plain XML serializer for a List&lt;T&gt; of shapes. The list becomes &lt;ListOfT&gt; with one element per item named
     /// after the item's concrete type; each public read/write property (without XmlIgnore) becomes a child element,
     /// in name order, so equal drawings give equal text. Colors are #AARRGGBB, fonts "family;points;style".
     /// </summary>
@@ -19,63 +19,39 @@ namespace DrawingBoard2.Utils
     {
         private static readonly CultureInfo Cultura = CultureInfo.InvariantCulture;
         private readonly Type _tipo;
+        private readonly Type _item;
 
         public YAXSerializer(Type tipo)
         {
             _tipo = tipo;
+            _item = tipo.GetGenericArguments()[0];
         }
 
         public string Serialize(object obj)
         {
-            Type item = TipoItem(_tipo);
-            XElement raiz;
-            if (item != null)
-            {
-                raiz = new XElement("ListOf" + item.Name);
-                foreach (object o in (IEnumerable)obj)
-                    raiz.Add(Escrever(o));
-            }
-            else
-                raiz = Escrever(obj);
+            XElement raiz = new XElement("ListOf" + _item.Name);
+            foreach (object o in (IEnumerable)obj)
+                raiz.Add(Escrever(o));
             return raiz.ToString(SaveOptions.DisableFormatting);
         }
 
         /// <summary>
-        /// Null or blank text gives an empty list (or null for a single object).
+        /// Null or blank text gives an empty list.
         /// </summary>
         public object Deserialize(string xml)
         {
-            Type item = TipoItem(_tipo);
-            if (string.IsNullOrWhiteSpace(xml))
-                return item != null ? Activator.CreateInstance(_tipo) : null;
-
-            XElement raiz = XElement.Parse(xml);
-            if (item == null)
-                return Ler(raiz, _tipo);
-
             IList lista = (IList)Activator.CreateInstance(_tipo);
-            foreach (XElement el in raiz.Elements())
-            {
-                Type concreto = item.Assembly.GetTypes().FirstOrDefault(t => t.Name == el.Name.LocalName && item.IsAssignableFrom(t) && !t.IsAbstract);
-                if (concreto == null)
-                    throw new Exception("Tipo desconhecido no XML: " + el.Name.LocalName);
-                lista.Add(Ler(el, concreto));
-            }
+            if (string.IsNullOrWhiteSpace(xml))
+                return lista;
+            foreach (XElement el in XElement.Parse(xml).Elements())
+                lista.Add(Ler(el, _item.Assembly.GetTypes().First(t => t.Name == el.Name.LocalName && _item.IsAssignableFrom(t) && !t.IsAbstract)));
             return lista;
-        }
-
-        private static Type TipoItem(Type tipo)
-        {
-            if (tipo.IsGenericType && tipo.GetGenericTypeDefinition() == typeof(List<>))
-                return tipo.GetGenericArguments()[0];
-            return null;
         }
 
         private static IEnumerable<PropertyInfo> Propriedades(Type tipo)
         {
             return tipo.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.CanRead && p.CanWrite && p.GetSetMethod() != null && p.GetIndexParameters().Length == 0
-                    && !p.IsDefined(typeof(XmlIgnoreAttribute), true))
+                .Where(p => p.GetSetMethod() != null && !p.IsDefined(typeof(XmlIgnoreAttribute), true))
                 .OrderBy(p => p.Name, StringComparer.Ordinal);
         }
 
@@ -114,19 +90,11 @@ namespace DrawingBoard2.Utils
             }
             if (valor is float)
                 return ((float)valor).ToString("R", Cultura);
-            if (valor is double)
-                return ((double)valor).ToString("R", Cultura);
-            if (valor is IFormattable)
-                return ((IFormattable)valor).ToString(null, Cultura);
-            if (valor is string || valor is bool || valor is Enum)
-                return valor.ToString();
-            throw new NotSupportedException("Tipo não serializável: " + valor.GetType().Name);
+            return Convert.ToString(valor, Cultura);
         }
 
         private static object DeTexto(string texto, Type tipo)
         {
-            if (tipo == typeof(string))
-                return texto;
             if (tipo == typeof(Color))
                 return Color.FromArgb(int.Parse(texto.TrimStart('#'), NumberStyles.HexNumber, Cultura));
             if (tipo == typeof(Font))

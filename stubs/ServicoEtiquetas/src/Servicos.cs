@@ -40,38 +40,52 @@ namespace ServicoEtiquetas
         Task<Etq.Etiqueta> Etq.IEtiqueta.ObterEtiquetaAsync(int ID) => throw Servico.NaoOferecida();
     }
 
-    public class ServicoProduto : Prd.IProduto
+    /// <summary>Category operations of the product and template services; TT is the contract's TipoAtualizacao.</summary>
+    public abstract class ServicoCategorias<C, TT> where C : class, new()
     {
-        public Prd.CategoriaProduto SalvarCategoria(Prd.CategoriaProduto entidade)
+        private readonly Tabela<C> _tabela;
+
+        protected ServicoCategorias(Tabela<C> tabela)
         {
-            return Dados.CategoriasProduto.Salvar(entidade);
+            _tabela = tabela;
         }
 
-        public Prd.CategoriaProduto ObterCategoria(int ID)
+        public C SalvarCategoria(C entidade)
         {
-            return Dados.CategoriasProduto.Obter(ID);
+            return _tabela.Salvar(entidade);
         }
 
-        public Prd.CategoriaProduto[] ListarCategorias(Prd.CategoriaProduto entidade)
+        public C ObterCategoria(int ID)
         {
-            return Dados.CategoriasProduto.Listar(entidade);
+            return _tabela.Obter(ID);
+        }
+
+        public C[] ListarCategorias(C entidade)
+        {
+            return _tabela.Listar(entidade);
         }
 
         public void ExcluirCategoria(int ID)
         {
-            Dados.CategoriasProduto.Excluir(ID);
+            _tabela.Excluir(ID);
         }
 
-        public Prd.CategoriaProduto[] ListarCategoriasAtualizacoes(bool Ativo, DateTime dataUltAtualizacao, Prd.TipoAtualizacao Tipo)
+        public C[] ListarCategoriasAtualizacoes(bool Ativo, DateTime dataUltAtualizacao, TT Tipo)
         {
-            return Dados.CategoriasProduto.ListarAtualizacoes(Ativo, dataUltAtualizacao, Tipo == Prd.TipoAtualizacao.Inclusao);
+            return _tabela.ListarAtualizacoes(Ativo, dataUltAtualizacao, Tipo.ToString() == "Inclusao");
         }
 
-        public Task<Prd.CategoriaProduto> SalvarCategoriaAsync(Prd.CategoriaProduto entidade) => Task.FromResult(SalvarCategoria(entidade));
-        public Task<Prd.CategoriaProduto> ObterCategoriaAsync(int ID) => Task.FromResult(ObterCategoria(ID));
-        public Task<Prd.CategoriaProduto[]> ListarCategoriasAsync(Prd.CategoriaProduto entidade) => Task.FromResult(ListarCategorias(entidade));
+        public Task<C> SalvarCategoriaAsync(C entidade) => Task.FromResult(SalvarCategoria(entidade));
+        public Task<C> ObterCategoriaAsync(int ID) => Task.FromResult(ObterCategoria(ID));
+        public Task<C[]> ListarCategoriasAsync(C entidade) => Task.FromResult(ListarCategorias(entidade));
         public Task ExcluirCategoriaAsync(int ID) => Task.Run(() => ExcluirCategoria(ID));
-        public Task<Prd.CategoriaProduto[]> ListarCategoriasAtualizacoesAsync(bool Ativo, DateTime dataUltAtualizacao, Prd.TipoAtualizacao Tipo) => Task.FromResult(ListarCategoriasAtualizacoes(Ativo, dataUltAtualizacao, Tipo));
+        public Task<C[]> ListarCategoriasAtualizacoesAsync(bool Ativo, DateTime dataUltAtualizacao, TT Tipo) => Task.FromResult(ListarCategoriasAtualizacoes(Ativo, dataUltAtualizacao, Tipo));
+    }
+
+    public class ServicoProduto : ServicoCategorias<Prd.CategoriaProduto, Prd.TipoAtualizacao>, Prd.IProduto
+    {
+        public ServicoProduto() : base(Dados.CategoriasProduto) { }
+
         Stream Prd.IProduto.ObterImagemProduto(int IdProduto) => throw Servico.NaoOferecida();
         Task<Stream> Prd.IProduto.ObterImagemProdutoAsync(int IdProduto) => throw Servico.NaoOferecida();
         int[] Prd.IProduto.VerificarIdsExcluidos(string IdsLocal) => throw Servico.NaoOferecida();
@@ -94,38 +108,10 @@ namespace ServicoEtiquetas
         Task<byte[]> Prd.IProduto.ObtemAtualizacaoAsync(int LoginID) => throw Servico.NaoOferecida();
     }
 
-    public class ServicoTemplate : Tpl.ITemplate
+    public class ServicoTemplate : ServicoCategorias<Tpl.CategoriaTemplate, Tpl.TipoAtualizacao>, Tpl.ITemplate
     {
-        public Tpl.CategoriaTemplate SalvarCategoria(Tpl.CategoriaTemplate entidade)
-        {
-            return Dados.CategoriasTemplate.Salvar(entidade);
-        }
+        public ServicoTemplate() : base(Dados.CategoriasTemplate) { }
 
-        public Tpl.CategoriaTemplate ObterCategoria(int ID)
-        {
-            return Dados.CategoriasTemplate.Obter(ID);
-        }
-
-        public Tpl.CategoriaTemplate[] ListarCategorias(Tpl.CategoriaTemplate entidade)
-        {
-            return Dados.CategoriasTemplate.Listar(entidade);
-        }
-
-        public void ExcluirCategoria(int ID)
-        {
-            Dados.CategoriasTemplate.Excluir(ID);
-        }
-
-        public Tpl.CategoriaTemplate[] ListarCategoriasAtualizacoes(bool Ativo, DateTime dataUltAtualizacao, Tpl.TipoAtualizacao Tipo)
-        {
-            return Dados.CategoriasTemplate.ListarAtualizacoes(Ativo, dataUltAtualizacao, Tipo == Tpl.TipoAtualizacao.Inclusao);
-        }
-
-        public Task<Tpl.CategoriaTemplate> SalvarCategoriaAsync(Tpl.CategoriaTemplate entidade) => Task.FromResult(SalvarCategoria(entidade));
-        public Task<Tpl.CategoriaTemplate> ObterCategoriaAsync(int ID) => Task.FromResult(ObterCategoria(ID));
-        public Task<Tpl.CategoriaTemplate[]> ListarCategoriasAsync(Tpl.CategoriaTemplate entidade) => Task.FromResult(ListarCategorias(entidade));
-        public Task ExcluirCategoriaAsync(int ID) => Task.Run(() => ExcluirCategoria(ID));
-        public Task<Tpl.CategoriaTemplate[]> ListarCategoriasAtualizacoesAsync(bool Ativo, DateTime dataUltAtualizacao, Tpl.TipoAtualizacao Tipo) => Task.FromResult(ListarCategoriasAtualizacoes(Ativo, dataUltAtualizacao, Tipo));
         Tpl.Produto_Template[] Tpl.ITemplate.ListarProduto_Template(Tpl.Produto_Template entidade) => throw Servico.NaoOferecida();
         Task<Tpl.Produto_Template[]> Tpl.ITemplate.ListarProduto_TemplateAsync(Tpl.Produto_Template entidade) => throw Servico.NaoOferecida();
         Tpl.Produto_Template[] Tpl.ITemplate.ListarProduto_TemplateAtualizacoes(bool Ativo, DateTime dataUltAtualizacao, Tpl.TipoAtualizacao Tipo) => throw Servico.NaoOferecida();

@@ -21,8 +21,7 @@ namespace ServicoEtiquetas
                 Definir(registro, a.Name.LocalName, a.Value);
             foreach (XElement e in elemento.Elements())
                 Definir(registro, e.Name.LocalName, e.Value);
-            lock (registros)
-                registros.Add(registro);
+            registros.Add(registro);
         }
 
         /// <summary>
@@ -139,8 +138,6 @@ namespace ServicoEtiquetas
         private static void Definir(T r, string nome, object valor)
         {
             PropertyInfo p = typeof(T).GetProperty(nome);
-            if (p == null)
-                throw new InvalidOperationException(typeof(T).Name + " não tem o campo " + nome);
             Type tipo = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
             string texto = valor as string;
             if (texto != null && tipo != typeof(string))

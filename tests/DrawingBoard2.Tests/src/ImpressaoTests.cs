@@ -149,8 +149,8 @@ namespace DrawingBoard2.Tests
                 distanciaEntreColunas: 2, distanciaEntreLinhas: 0, folhaQuantidadeColunas: 3, folhaQuantidadeLinhas: 2);
             PrintLabel impressao = new PrintLabel(folha);
 
-            Assert.Equal(new PointF(17 + 120 + 2 + 6 + 2, 28), impressao.Posicao(2, 0, true, false));
-            Assert.Equal(new PointF(17 + 46 + 2 + 6 + 2, 148), impressao.Posicao(2, 1, true, false));
+            Assert.Equal(new PointF(17 + 120 + 2 + 6 + 2, 28), impressao.Posicao(2, 0, true));
+            Assert.Equal(new PointF(17 + 46 + 2 + 6 + 2, 148), impressao.Posicao(2, 1, true));
         }
 
         private static int Escuros(Bitmap pagina, RectangleF area)

@@ -79,9 +79,9 @@ namespace ENT
             Produto produto = new Produto();
             produto.Referencia = Referencia;
             produto.Nome = Nome;
-            // Only PadraoL7160 and PadraoA4 come back unchanged. Carta and Adesiva both become
-            // Carta, and any other number, including values the enum does not define, becomes
-            // Padrao.
+            // PadraoL7160, PadraoA4 and the disc/booklet and whole-page formats come back
+            // unchanged. Carta and Adesiva both become Carta, and any other number, including
+            // values the enum does not define, becomes Padrao.
             if (Formato == (int)FormatoProdutoEnum.PadraoL7160)
             {
                 produto.Formato = FormatoProdutoEnum.PadraoL7160;
@@ -93,6 +93,10 @@ namespace ENT
             else if (Formato == (int)FormatoProdutoEnum.Carta || Formato == (int)FormatoProdutoEnum.Adesiva)
             {
                 produto.Formato = FormatoProdutoEnum.Carta;
+            }
+            else if (Formato == (int)FormatoProdutoEnum.LivroDuplo || Formato == (int)FormatoProdutoEnum.LivroSimples || Formato == (int)FormatoProdutoEnum.PaginaInteira)
+            {
+                produto.Formato = (FormatoProdutoEnum)Formato;
             }
             else
             {

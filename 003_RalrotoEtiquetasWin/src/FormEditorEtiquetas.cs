@@ -807,6 +807,7 @@ namespace Ralroto.Etiquetas.Win
                 }
                     
                 AreaDesenho.Desenho.ZoomToFit(AreaDesenho.Width, AreaDesenho.Height);
+                fmDesenho.Desenho.OnObjectChange += new ObjectChangedEvent(this.ObjectChange);
                 if (_produto != null)
                 {
                     ((FormAreaDesenho2)AreaDesenho).lblProduto.Text = string.Format("Código: {0}", _produto.Referencia);

@@ -23,7 +23,7 @@ namespace Editor.Tests
     [Collection("Editor")]
     public class EditorJanelaTests
     {
-        private static FormEditorEtiquetas Abrir(string referencia)
+        internal static FormEditorEtiquetas Abrir(string referencia)
         {
             Environment.CurrentDirectory = Path.GetDirectoryName(typeof(EditorJanelaTests).Assembly.Location);
             return EditorTeste.Novo(Program.ObterProduto(referencia));

@@ -50,6 +50,25 @@ namespace Editor.Tests
             Assert.Equal(new[] { 2, 3 }, new[] { aberto.Etiquetas.QuantidadeEtiquetasX, aberto.Etiquetas.QuantidadeEtiquetasY });
         }
 
+        /// <summary>
+        /// A CD-LIVRO design with the text "Pagina" on the booklet page (part 2, mirrored to 3).
+        /// </summary>
+        static FormEditorEtiquetas LivroComTexto()
+        {
+            FormEditorEtiquetas livro = EditorJanelaTests.Abrir("CD-LIVRO");
+            livro.Etiquetas.MiniEtiquetasCD[2].PerformClick();
+            EditorTeste.Desenhar(livro, new SimpleTextBox { X = 5, Y = 5, Width = 40, Height = 10, Text = "Pagina" });
+            return livro;
+        }
+
+        static void AssertLivroComTexto(FormEditorEtiquetas aberto)
+        {
+            Assert.Equal(DrawingBoard2.TipoForma.LivroDuplo, aberto.AreaDesenho.Desenho.TipoForma);
+            Assert.Equal(6, EditorTeste.Campo<FlowLayoutPanel>(aberto.Etiquetas, "flowTodas").Controls.Count);
+            aberto.Etiquetas.MiniEtiquetasCD[2].PerformClick();
+            Assert.Equal("Pagina", Assert.IsType<SimpleTextBox>(Assert.Single(aberto.AreaDesenho.Desenho.ShapeManager.Shapes)).Text);
+        }
+
         [Fact]
         public void ArquivoSalvoEAbertoDevolveOMesmoDesenho()
         {
@@ -69,8 +88,14 @@ namespace Editor.Tests
             EditorTeste.DesenharPropria(aberto, 0);
             Assert.NotNull(aberto.Etiquetas.MiniEtiquetas[1].Image);
             Assert.NotNull(aberto.Etiquetas.MiniEtiquetas[4].Image);
+
+            FormEditorEtiquetas livro = LivroComTexto();
+            EditorTeste.Chamar(livro, "SalvarArquivo", arquivo);
+            Assert.True(aberto.AbrirArquivo(arquivo));
+            AssertLivroComTexto(aberto);
             File.Delete(arquivo);
             editor.Dispose();
+            livro.Dispose();
             aberto.Dispose();
         }
 
@@ -141,8 +166,18 @@ namespace Editor.Tests
                 Assert.True(aberto.ArquivoSalvo);
                 Assert.Equal(id, aberto.CodigoEtiqueta);
                 Assert.Equal(nome, aberto.NomeEtiquetaNuvem);
+                // An edit after opening marks the design unsaved.
+                aberto.AreaDesenho.Desenho.ShapeManager.SelectedElement = aberto.AreaDesenho.Desenho.ShapeManager.Shapes[0];
+                EditorTeste.Clicar(aberto, "rbpDelete_Click");
+                Assert.False(aberto.ArquivoSalvo);
+
+                FormEditorEtiquetas livro = LivroComTexto();
+                SalvarNaNuvem(livro, nome + " livro");
+                Assert.True(aberto.AbrirXML(aberto.ObtemObjetoDaNuvem(livro.CodigoEtiqueta), nome + " livro", livro.CodigoEtiqueta));
+                AssertLivroComTexto(aberto);
                 editor.Dispose();
                 outro.Dispose();
+                livro.Dispose();
                 aberto.Dispose();
             }
             finally

@@ -149,6 +149,8 @@ namespace MiddleTier.Tests
             modelo.Formato = (int)FormatoProdutoEnum.PadraoA4;
             Assert.Equal(FormatoProdutoEnum.PadraoA4, modelo.ToProduto().Formato);
             modelo.Formato = (int)FormatoProdutoEnum.LivroDuplo;
+            Assert.Equal(FormatoProdutoEnum.LivroDuplo, modelo.ToProduto().Formato);
+            modelo.Formato = 99;
             Assert.Equal(FormatoProdutoEnum.Padrao, modelo.ToProduto().Formato);
         }
 

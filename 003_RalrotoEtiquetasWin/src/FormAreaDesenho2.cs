@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DrawingBoard2;
@@ -65,20 +66,32 @@ namespace Ralroto.Etiquetas.Win
             Name = "FormAreaDesenho2";
             Text = "Nova Etiqueta";
             DockAreas = DockAreas.Document;
+
+            // With a window manager, the editor reaches its maximized size only after it is
+            // shown, so a board made with the editor fits the label again when the editor is
+            // first activated.
+            if (!pai.Visible)
+            {
+                EventHandler ativado = null;
+                ativado = delegate { pai.Activated -= ativado; AjustarEtiqueta(); };
+                pai.Activated += ativado;
+            }
         }
 
         /// <summary>
         /// The editor fits the label before its window has its final size, so once the document
         /// is shown and laid out the label is fitted again to the board's real size.
         /// </summary>
-        protected override void OnLoad(System.EventArgs e)
+        protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            BeginInvoke((MethodInvoker)delegate
-            {
-                if (!_desenho.IsDisposed)
-                    _desenho.ZoomToFit(_desenho.Width, _desenho.Height);
-            });
+            BeginInvoke((MethodInvoker)AjustarEtiqueta);
+        }
+
+        private void AjustarEtiqueta()
+        {
+            if (!_desenho.IsDisposed)
+                _desenho.ZoomToFit(_desenho.Width, _desenho.Height);
         }
     }
 }

@@ -640,6 +640,7 @@ namespace Ralroto.Etiquetas.Win
             this.Load += new System.EventHandler(this.FormEditorEtiquetas_Load);
             this.MdiChildActivate += new System.EventHandler(this.FormEditorEtiquetas_MdiChildActivate);
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.FormEditorEtiquetas_Paint);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormEditorEtiquetas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
 

@@ -1261,9 +1261,9 @@ namespace Ralroto.Etiquetas.Win
             imprimir.Print(e, bounds.HardMarginLeft, bounds.HardMarginTop, printAction == PrintAction.PrintToPreview, 1, listaImpressao, malaDireta, ExibeNumeros, DirecaoImpressao, _produto.Formato.ParaTipoForma());
             
             // Paging example: with QtdPaginas 3 and QuantidadeCopias 2, pages 1 to 3 print and the
-            // copy count drops to 1. The page counter and mail merge rows then rewind, and pages 4
-            // to 6 repeat the set. A copy count of 1 or less, including the initial 0, gives a
-            // single pass.
+            // copy count drops to 1. The page counter, the sequential numbers and the mail merge
+            // rows then rewind, and pages 4 to 6 repeat the set. A copy count of 1 or less,
+            // including the initial 0, gives a single pass.
             _paginaAtual++;
             if (_paginaAtual < QtdPaginas)
             {
@@ -1280,6 +1280,7 @@ namespace Ralroto.Etiquetas.Win
                     // Reseta a contagem de páginas
                     e.HasMorePages = true;
                     _paginaAtual = 0;
+                    ZerarContadoresSequenciais();
                     if (malaDireta != null)
                     {
                         malaDireta.ResetarLinha();
@@ -1302,7 +1303,8 @@ namespace Ralroto.Etiquetas.Win
         private void printDocument_BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             // Salva a ação de impressão, porque vai ser alterada quando o menu for fechado
-            printAction = e.PrintAction;
+            // Under mono a preview reports PrintToFile; its controller still says it is a preview.
+            printAction = printDocument.PrintController.IsPreview ? PrintAction.PrintToPreview : e.PrintAction;
             // With OriginAtMargins false, the graphics origin is not shifted by the page margins.
             // Landscape is forced off for every job, including one whose settings came from the
             // printer dialog.
@@ -1732,6 +1734,26 @@ namespace Ralroto.Etiquetas.Win
             {
                 AreaDesenho.Desenho.CopySelected();
             }
+        }
+
+        /// <summary>
+        /// The keys named in the Editar tooltips act only while the board has the focus, so the
+        /// text boxes of the properties panel keep their own keys.
+        /// </summary>
+        private void FormEditorEtiquetas_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (!AreaDesenho.Desenho.Focused)
+                return;
+            switch (e.KeyData)
+            {
+                case Keys.Control | Keys.X: rbbRecortar_Click(sender, e); break;
+                case Keys.Control | Keys.C: rbbCopiar_Click(sender, e); break;
+                case Keys.Control | Keys.V: rbpColar_Click(sender, e); break;
+                case Keys.Delete: rbpDelete_Click(sender, e); break;
+                case Keys.Control | Keys.Z: rbbDesfazer_Click(sender, e); break;
+                default: return;
+            }
+            e.Handled = true;
         }
 
         /// <summary>

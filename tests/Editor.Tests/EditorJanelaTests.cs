@@ -144,6 +144,9 @@ namespace Editor.Tests
             Menu(p, "traçosToolStripMenuItem");
             Acao(p, "selCorContorno_ColorSelected", new ColorSelectedArg(Color.Red));
             Assert.Equal(new object[] { 3, DashStyle.Dash, Color.Red.ToArgb() }, new object[] { r.PenWidth, r.DashStyle, r.PenColor.ToArgb() });
+            editor.ArquivoSalvo = true;
+            Menu(p, "semContornoToolStripMenuItem");
+            Assert.False(r.ShowBorder || editor.ArquivoSalvo);
             Menu(p, "selSolida");
             Acao(p, "selCorPreenchimento_ColorSelected", new ColorSelectedArg(Color.Blue));
             Assert.True(r.FillEnabled && !r.UseGradientColor && r.FillColor.ToArgb() == Color.Blue.ToArgb());
@@ -256,25 +259,39 @@ namespace Editor.Tests
             Fechar(editor);
         }
 
+        /// <summary>
+        /// The Editar buttons, and their keys (Ctrl+X, Ctrl+C, Ctrl+V, Delete, Ctrl+Z) on the focused board.
+        /// </summary>
         [Fact]
         public void RecortarCopiarColarExcluirEDesfazer()
         {
             FormEditorEtiquetas editor = Abrir("A4-3X7");
             DrawingBoard2.ShapeManager formas = editor.AreaDesenho.Desenho.ShapeManager;
+            Action<Keys> tecla = k => EditorTeste.Chamar(editor, "OnKeyDown", new KeyEventArgs(k));
             RoundedRect r = Selecionar(editor, Desenhar<RoundedRect>(editor, "mnuRetangulo"));
-            EditorTeste.Clicar(editor, "rbbCopiar_Click");
-            EditorTeste.Clicar(editor, "rbpColar_Click");
+            Assert.True(editor.AreaDesenho.Desenho.Focused);
+            tecla(Keys.Control | Keys.C);
+            tecla(Keys.Control | Keys.V);
             Assert.NotSame(r, Assert.IsType<RoundedRect>(formas.Shapes[1]));
+            tecla(Keys.Delete);
+            Assert.Same(r, Assert.Single(formas.Shapes));
+            tecla(Keys.Control | Keys.Z);
+            Assert.Equal(2, formas.Shapes.Count);
             Selecionar(editor, formas.Shapes[1]);
             EditorTeste.Clicar(editor, "rbpDelete_Click");
-            Assert.Same(r, Assert.Single(formas.Shapes));
-            Selecionar(editor, r);
+            Selecionar(editor, formas.Shapes[0]);
             EditorTeste.Clicar(editor, "rbbRecortar_Click");
             Assert.Empty(formas.Shapes);
-            EditorTeste.Clicar(editor, "rbpColar_Click");
+            tecla(Keys.Control | Keys.V);
             Assert.IsType<RoundedRect>(Assert.Single(formas.Shapes));
             EditorTeste.Clicar(editor, "rbbDesfazer_Click");
             Assert.Empty(formas.Shapes);
+
+            // A text box of the properties panel keeps its own keys.
+            Selecionar(editor, Desenhar<SimpleTextBox>(editor, "btnTextoSimples_Click"));
+            EditorTeste.Campo<TextBox>(editor.Propriedades.Controls[0], "txtTexto").Focus();
+            tecla(Keys.Delete);
+            Assert.Single(formas.Shapes);
             Fechar(editor);
         }
 

@@ -111,6 +111,8 @@ namespace Editor.Tests
             Assert.DoesNotContain("", etiquetas);
             Assert.Equal(5, etiquetas.Distinct().Count());
             Assert.Equal(new[] { "", "", "" }, new[] { Tinta(paginas[1], 0, 1), Tinta(paginas[1], 1, 0), Tinta(paginas[1], 1, 1) });
+            // The preview outlines every label, blank ones too: the left edge of (1,1) lies at 80 mm.
+            Assert.Contains(Enumerable.Range(313, 4), x => paginas[1].GetPixel(x, 370).GetBrightness() < 0.9);
             editor.Dispose();
         }
 

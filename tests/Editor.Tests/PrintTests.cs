@@ -96,14 +96,29 @@ namespace Editor.Tests
             editor.Dispose();
         }
 
-        [Fact]
-        public void DuasCopiasDaoAsPaginasDuasVezes()
+        /// <summary>
+        /// Numbers 1 to 10 on the shared design: two pages of six labels.
+        /// </summary>
+        static FormEditorEtiquetas EditorNumerado()
         {
-            FormEditorEtiquetas editor = EditorVermelhoComUmaAzul();
+            FormEditorEtiquetas editor = EditorTeste.Novo(EditorTeste.Produto());
+            EditorTeste.Desenhar(editor, new SequentialNumber
+            {
+                X = 15, Y = 15, Width = 40, Height = 30, StartNumber = 1, EndNumber = 10, Increment = 1,
+                Font = new Font(FontFamily.GenericSansSerif, 40), FontColor = Color.Black
+            });
+            return editor;
+        }
+
+        [Fact]
+        public void DuasCopiasRepetemAsPaginasEOsNumeros()
+        {
+            FormEditorEtiquetas editor = EditorNumerado();
             Bitmap[] paginas = Imprimir(editor, f => Valor(f, "nudCopias", 2));
 
-            Assert.Equal(2, paginas.Length);
-            Assert.All(paginas, p => Assert.Equal(Color.Blue.ToArgb(), Centro(p, 1, 1)));
+            Assert.Equal(4, paginas.Length);
+            Assert.Equal(new[] { true, true, true, true, false, false }, Preenchidas(paginas[1]));
+            Assert.Equal(paginas.Take(2).Select(Preenchidas), paginas.Skip(2).Select(Preenchidas));
             editor.Dispose();
         }
 
@@ -112,12 +127,7 @@ namespace Editor.Tests
         [InlineData("rdbHorizontal", "S2")]
         public void NumeroSequencialSegueAOrdemEscolhida(string ordem, string tag)
         {
-            FormEditorEtiquetas editor = EditorTeste.Novo(EditorTeste.Produto());
-            EditorTeste.Desenhar(editor, new SequentialNumber
-            {
-                X = 15, Y = 15, Width = 40, Height = 30, StartNumber = 1, EndNumber = 10, Increment = 1,
-                Font = new Font(FontFamily.GenericSansSerif, 40), FontColor = Color.Black
-            });
+            FormEditorEtiquetas editor = EditorNumerado();
             string tagLida = null;
             EditorTeste.Campo<PrintDocument>(editor, "printDocument").BeginPrint += (s, e) => tagLida = (string)editor.Tag;
             Bitmap[] paginas = Imprimir(editor, f => Dialogos.Controle<RadioButton>(f, ordem).Checked = true);

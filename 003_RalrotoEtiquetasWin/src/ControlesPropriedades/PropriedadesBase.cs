@@ -484,6 +484,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
         {
             CheckarControles(sender);
             _forma.ShowBorder = false;
+            Redesenhar();
         }
 
         private void sólidaToolStripMenuItem_Click(object sender, EventArgs e)

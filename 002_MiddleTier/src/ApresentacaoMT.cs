@@ -25,9 +25,10 @@ namespace MiddleTier
 
         public TelaApresentacao ObterSplashScreenVigente()
         {
-            // Only rows whose validity window contains the current SQLite time qualify; with
-            // overlaps, the one that started earliest wins. Returns null when none is current.
-            List<TelaApresentacao> lista = ExecutarCustomSelect("select * from TelaApresentacao where InicioVigencia <= datetime('now') and FimVigencia >= datetime('now') order by InicioVigencia");
+            // Only rows whose validity window contains the current local time, the time the dates
+            // were stored in, qualify; with overlaps, the one that started earliest wins. Returns
+            // null when none is current.
+            List<TelaApresentacao> lista = ExecutarCustomSelect("select * from TelaApresentacao where InicioVigencia <= datetime('now', 'localtime') and FimVigencia >= datetime('now', 'localtime') order by InicioVigencia");
             if (lista.Count > 0)
             {
                 return lista[0];
@@ -51,34 +52,40 @@ namespace MiddleTier
             // This local client shadows the field, so the sync reaches the service even when the
             // instance was built offline.
             ApresentacaoClient wcf = new ApresentacaoClient();
-
-            DateTime ultimaAtualizacao = Ultima(TipoAtualizacaoLocal.Apresentacao);
-            // Captured before the downloads so that changes made on the server during the sync
-            // fall inside the next window instead of being skipped.
-            DateTime dataAgora = DateTime.Now;
-
-            // Items flagged false under Alteracao are removed locally; only their ID is used.
-            foreach (TelaApresentacao item in wcf.ListarAtualizacoes(false, ultimaAtualizacao, TipoAtualizacao.Alteracao).ToList())
+            try
             {
-                this.ExecutarDelete(item.ID, "TelaApresentacao");
-            }
+                DateTime ultimaAtualizacao = Ultima(TipoAtualizacaoLocal.Apresentacao);
+                // Captured before the downloads so that changes made on the server during the sync
+                // fall inside the next window instead of being skipped.
+                DateTime dataAgora = DateTime.Now;
 
-            foreach (TelaApresentacao item in wcf.ListarAtualizacoes(true, ultimaAtualizacao, TipoAtualizacao.Inclusao).ToList())
+                // Items flagged false under Alteracao are removed locally; only their ID is used.
+                foreach (TelaApresentacao item in wcf.ListarAtualizacoes(false, ultimaAtualizacao, TipoAtualizacao.Alteracao).ToList())
+                {
+                    this.ExecutarDelete(item.ID, "TelaApresentacao");
+                }
+
+                foreach (TelaApresentacao item in wcf.ListarAtualizacoes(true, ultimaAtualizacao, TipoAtualizacao.Inclusao).ToList())
+                {
+                    // Deleting first makes the insert repeatable: a row already present from an
+                    // earlier partial sync would otherwise collide on ID.
+                    this.ExecutarDelete(item.ID, "TelaApresentacao");
+                    this.InserirTelaApresentacaoLocal(item);
+                }
+
+                foreach(TelaApresentacao item in wcf.ListarAtualizacoes(true, ultimaAtualizacao, TipoAtualizacao.Alteracao).ToList())
+                {
+                    // An update of an ID that is not present locally affects no rows and is silently
+                    // ignored.
+                    this.AlterarTelaApresentacaoLocal(item);
+                }
+
+                Atualizar(TipoAtualizacaoLocal.Apresentacao, dataAgora);
+            }
+            finally
             {
-                // Deleting first makes the insert repeatable: a row already present from an
-                // earlier partial sync would otherwise collide on ID.
-                this.ExecutarDelete(item.ID, "TelaApresentacao");
-                this.InserirTelaApresentacaoLocal(item);
+                wcf.Close();
             }
-
-            foreach(TelaApresentacao item in wcf.ListarAtualizacoes(true, ultimaAtualizacao, TipoAtualizacao.Alteracao).ToList())
-            {
-                // An update of an ID that is not present locally affects no rows and is silently
-                // ignored.
-                this.AlterarTelaApresentacaoLocal(item);
-            }
-
-            Atualizar(TipoAtualizacaoLocal.Apresentacao, dataAgora);
 
             return passou;
         }

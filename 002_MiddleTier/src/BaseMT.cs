@@ -172,8 +172,8 @@ namespace MiddleTier
                         cmd.Parameters.Add(item);
                     }
 
-                    SQLiteDataReader reader = cmd.ExecuteReader();
-                    retorno.AddRange(ParaListaEntidade(reader));
+                    using (SQLiteDataReader reader = cmd.ExecuteReader())
+                        retorno.AddRange(ParaListaEntidade(reader));
                 }
 
                 con.Close();
@@ -192,8 +192,8 @@ namespace MiddleTier
 
                 using (SQLiteCommand cmd = new SQLiteCommand(sql, con))
                 {
-                    SQLiteDataReader reader = cmd.ExecuteReader();
-                    retorno.AddRange(ParaListaEntidade(reader));
+                    using (SQLiteDataReader reader = cmd.ExecuteReader())
+                        retorno.AddRange(ParaListaEntidade(reader));
                 }
 
                 con.Close();
@@ -222,9 +222,8 @@ namespace MiddleTier
                 // is not used.
                 using (SQLiteCommand cmd = new SQLiteCommand("SELECT * FROM " + tabela + " WHERE ID = " + ID.ToString(), con))
                 {
-                    SQLiteDataReader reader = cmd.ExecuteReader();
-
-                    retorno.AddRange(ParaListaEntidade(reader));
+                    using (SQLiteDataReader reader = cmd.ExecuteReader())
+                        retorno.AddRange(ParaListaEntidade(reader));
                 }
 
                 con.Close();
@@ -336,9 +335,8 @@ namespace MiddleTier
                     }
                 }
 
-                // If every property is skipped, the result is a bare " WHERE ", which is invalid
-                // SQL.
-                return SQL.ToString();
+                // If every property is skipped, there is no filter and every row is returned.
+                return SQL.ToString() == " WHERE " ? "" : SQL.ToString();
             }
 
             return "";

@@ -58,7 +58,7 @@ namespace MiddleTier
             else
             {
                 // Filtering by ID alone works because MontaSelect skips the null and default
-                // properties of a fresh entity; ID 0 gives an empty WHERE.
+                // properties of a fresh entity; ID 0 leaves no filter at all.
                 List<CategoriaProduto> lista = this.ExecutarSelect("CategoriaProduto", new CategoriaProduto() { ID = ID });
 
                 if (lista.Count > 0)
@@ -112,31 +112,37 @@ namespace MiddleTier
 
             // Shadows the field so that the sync works even when constructed offline.
             ProdutoClient wcf = new ProdutoClient();
-
-            DateTime ultimaAtualizacao = this.Ultima(TipoAtualizacaoLocal.CategoriaProduto);
-            DateTime dataAgora = DateTime.Now;
-
-            foreach (CategoriaProduto item in wcf.ListarCategoriasAtualizacoes(false, ultimaAtualizacao, TipoAtualizacao.Alteracao).ToList())
+            try
             {
-                this.ExecutarDelete(item.ID, "CATEGORIAPRODUTO");
-            }
+                DateTime ultimaAtualizacao = this.Ultima(TipoAtualizacaoLocal.CategoriaProduto);
+                DateTime dataAgora = DateTime.Now;
 
-            foreach (CategoriaProduto item in wcf.ListarCategoriasAtualizacoes(true, ultimaAtualizacao, TipoAtualizacao.Inclusao).ToList())
+                foreach (CategoriaProduto item in wcf.ListarCategoriasAtualizacoes(false, ultimaAtualizacao, TipoAtualizacao.Alteracao).ToList())
+                {
+                    this.ExecutarDelete(item.ID, "CATEGORIAPRODUTO");
+                }
+
+                foreach (CategoriaProduto item in wcf.ListarCategoriasAtualizacoes(true, ultimaAtualizacao, TipoAtualizacao.Inclusao).ToList())
+                {
+                    // Delete before insert keeps retries from colliding on ID.
+                    this.ExecutarDelete(item.ID, "CATEGORIAPRODUTO");
+                    this.InserirCategoriaProdutoLocal(item);
+                }
+
+                foreach (CategoriaProduto item in wcf.ListarCategoriasAtualizacoes(true, ultimaAtualizacao, TipoAtualizacao.Alteracao).ToList())
+                {
+                    this.AlterarCategoriaProdutoLocal(item);
+                }
+
+                texto.Text = "Categorias de produtos atualizadas.";
+
+                // Written only after every step succeeds, so a failed run repeats the same window.
+                this.Atualizar(TipoAtualizacaoLocal.CategoriaProduto, dataAgora);
+            }
+            finally
             {
-                // Delete before insert keeps retries from colliding on ID.
-                this.ExecutarDelete(item.ID, "CATEGORIAPRODUTO");
-                this.InserirCategoriaProdutoLocal(item);
+                wcf.Close();
             }
-
-            foreach (CategoriaProduto item in wcf.ListarCategoriasAtualizacoes(true, ultimaAtualizacao, TipoAtualizacao.Alteracao).ToList())
-            {
-                this.AlterarCategoriaProdutoLocal(item);
-            }
-
-            texto.Text = "Categorias de produtos atualizadas.";
-
-            // Written only after every step succeeds, so a failed run repeats the same window.
-            this.Atualizar(TipoAtualizacaoLocal.CategoriaProduto, dataAgora);
 
             return passou;
         }

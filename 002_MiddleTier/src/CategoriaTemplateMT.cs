@@ -68,39 +68,46 @@ namespace MiddleTier
             // Always creates its own client, so the sync reaches the service even when the
             // instance was built offline.
             TemplateClient TemplateWCF = new TemplateClient();
-            DateTime DataBase = this.Ultima(TipoAtualizacaoLocal.CategoriaTemplate);
-
-            // Taken before any service query so changes made on the server while the sync runs
-            // fall after this mark and are fetched again next time.
-            DateTime UltimaAtualizacao = DateTime.Now;
-
-            // Rows the service reports as changed with the false flag are only removed locally;
-            // nothing is inserted for them.
-            foreach (var c in TemplateWCF.ListarCategoriasAtualizacoes(false, DataBase, MiddleTier.TemplateWCF.TipoAtualizacao.Alteracao).ToList())
+            try
             {
-                this.ExecutarDelete(c.ID, "CATEGORIATEMPLATE");
-            }
+                DateTime DataBase = this.Ultima(TipoAtualizacaoLocal.CategoriaTemplate);
 
-            foreach (var c in TemplateWCF.ListarCategoriasAtualizacoes(true, DataBase, MiddleTier.TemplateWCF.TipoAtualizacao.Inclusao).ToList())
+                // Taken before any service query so changes made on the server while the sync runs
+                // fall after this mark and are fetched again next time.
+                DateTime UltimaAtualizacao = DateTime.Now;
+
+                // Rows the service reports as changed with the false flag are only removed locally;
+                // nothing is inserted for them.
+                foreach (var c in TemplateWCF.ListarCategoriasAtualizacoes(false, DataBase, MiddleTier.TemplateWCF.TipoAtualizacao.Alteracao).ToList())
+                {
+                    this.ExecutarDelete(c.ID, "CATEGORIATEMPLATE");
+                }
+
+                foreach (var c in TemplateWCF.ListarCategoriasAtualizacoes(true, DataBase, MiddleTier.TemplateWCF.TipoAtualizacao.Inclusao).ToList())
+                {
+                    // Deleting first makes the insert safe to repeat when a row with that ID already
+                    // exists locally.
+                    this.ExecutarDelete(c.ID, "CATEGORIATEMPLATE");
+                    this.InserirCategoriaTemplateLocal(c);
+                }
+
+                foreach (var c in TemplateWCF.ListarCategoriasAtualizacoes(true, DataBase, MiddleTier.TemplateWCF.TipoAtualizacao.Alteracao).ToList())
+                {
+                    // An UPDATE matches by ID only, so a changed category missing from the local table
+                    // is not added here.
+                    this.AlterarCategoriaTemplateLocal(c);
+                }
+
+                texto.Text = "Categorias de templates atualizadas.";
+
+                // The mark is saved only after all three passes finish; if the service or a write
+                // throws first, the next run starts again from the old mark.
+                Atualizar(TipoAtualizacaoLocal.CategoriaTemplate, UltimaAtualizacao);
+            }
+            finally
             {
-                // Deleting first makes the insert safe to repeat when a row with that ID already
-                // exists locally.
-                this.ExecutarDelete(c.ID, "CATEGORIATEMPLATE");
-                this.InserirCategoriaTemplateLocal(c);
+                TemplateWCF.Close();
             }
-
-            foreach (var c in TemplateWCF.ListarCategoriasAtualizacoes(true, DataBase, MiddleTier.TemplateWCF.TipoAtualizacao.Alteracao).ToList())
-            {
-                // An UPDATE matches by ID only, so a changed category missing from the local table
-                // is not added here.
-                this.AlterarCategoriaTemplateLocal(c);
-            }
-
-            texto.Text = "Categorias de templates atualizadas.";
-
-            // The mark is saved only after all three passes finish; if the service or a write
-            // throws first, the next run starts again from the old mark.
-            Atualizar(TipoAtualizacaoLocal.CategoriaTemplate, UltimaAtualizacao);
 
             return Retorno;
         }

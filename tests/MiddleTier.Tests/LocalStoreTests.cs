@@ -105,6 +105,7 @@ namespace MiddleTier.Tests
             Assert.Equal("CD e DVD", produtos.ObterCategoria(2).Nome);
             Assert.Null(produtos.ObterCategoria(99).Nome);
             Assert.Equal(3, produtos.ListarCategorias(null).Count);
+            Assert.Equal(3, produtos.ListarCategorias(new CategoriaProduto()).Count);
             Assert.Equal(0, produtos.SalvarCategoria(new CategoriaProduto { Nome = "X" }).ID);
             produtos.ExcluirCategoria(2);
             Assert.Equal(2, produtos.ListarCategorias(null).Count);

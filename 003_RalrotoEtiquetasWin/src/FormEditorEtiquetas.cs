@@ -214,9 +214,10 @@ namespace Ralroto.Etiquetas.Win
                     if (num != null)
                     {
                         int numeroEtiquetasPorLivro = (this.Etiquetas.QuantidadeEtiquetasX * this.Etiquetas.QuantidadeEtiquetasY);
-                        // The number count is divided as integers before the decimal cast: Start
-                        // 1, End 10, Increment 3 give 10 / 3 = 3.
-                        qtdPaginas = (int)Math.Ceiling((decimal)((num.EndNumber - (num.StartNumber - 1)) / num.Increment) / (decimal)numeroEtiquetasPorLivro);
+                        // The range is divided as a decimal, so the rounding up counts a partial
+                        // step: Start 1, End 10, Increment 3 give 10 / 3 = 3.33 for the four
+                        // numbers 1, 4, 7 and 10.
+                        qtdPaginas = (int)Math.Ceiling((decimal)(num.EndNumber - (num.StartNumber - 1)) / num.Increment / (decimal)numeroEtiquetasPorLivro);
                         if (qtdPaginas < 1)
                         {
                             qtdPaginas = 1;
@@ -368,6 +369,8 @@ namespace Ralroto.Etiquetas.Win
             {
                 if (Ferramentas == null || recriar == true)
                 {
+                    if (Ferramentas != null)
+                        Ferramentas.Dispose();
                     FormFerramentas f = new FormFerramentas(this);
                     f.Show(dock, DockState.DockLeft);
                     f.CloseButton = false;
@@ -503,7 +506,7 @@ namespace Ralroto.Etiquetas.Win
                     }
                     catch (Exception ex)
                     {
-                        throw new Exception("Erro ao salvar a etiqueta na nuvem - " + ex.InnerException);
+                        throw new Exception("Erro ao salvar a etiqueta na nuvem - " + (ex.InnerException ?? ex).Message);
                     }
                 }
                 else if (Origem == OrigemArquivo.Local)
@@ -601,7 +604,7 @@ namespace Ralroto.Etiquetas.Win
 
         /// <summary>
         /// The file is parsed before anything on screen changes, so an unreadable file leaves the
-        /// current design in place. Any later failure returns false without a message.
+        /// current design in place. Errors are shown here, and the method returns false.
         /// </summary>
         public bool AbrirArquivo(string nomeArquivo)
         {
@@ -708,8 +711,9 @@ namespace Ralroto.Etiquetas.Win
                 
                 return true;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageHelper.Error("Erro ao abrir etiqueta - " + ex.Message);
                 return false;
             }
         }
@@ -1023,6 +1027,7 @@ namespace Ralroto.Etiquetas.Win
                 ExibeJanelas(false);
                 ExibeJanelas(true);
                 AreaDesenho.Desenho.ZoomToFit(AreaDesenho.Width, AreaDesenho.Height);
+                fmDesenho.Desenho.OnObjectChange += new ObjectChangedEvent(this.ObjectChange);
                 ArquivoSalvo = false;
                 CaminhoArquivoSalvo = null;
                 if (_produto != null)
@@ -1371,6 +1376,7 @@ namespace Ralroto.Etiquetas.Win
                 PreviewDialog.Document.PrinterSettings.DefaultPageSettings.Margins.Top = 0;
                 PreviewDialog.Icon = Icon.ExtractAssociatedIcon(Application.ExecutablePath);
                 PreviewDialog.Document.DefaultPageSettings.PaperSize = oSize;
+                PreviewDialog.FormClosed -= new FormClosedEventHandler(PreviewClose);
                 PreviewDialog.FormClosed += new FormClosedEventHandler(PreviewClose);
                 // Mono's preview leaves its own controller on the document; the next print needs the old one.
                 PrintController controlador = PreviewDialog.Document.PrintController;

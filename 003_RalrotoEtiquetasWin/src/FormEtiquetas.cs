@@ -955,7 +955,7 @@ namespace Ralroto.Etiquetas.Win
                 }
                 if (FormatoProduto == FormatoProdutoEnum.LivroDuplo || FormatoProduto == FormatoProdutoEnum.LivroSimples)
                 {
-                    miniEtiquetas_Click(_miniEtiquetas[0], null);
+                    miniEtiquetasCD_Click(_miniEtiquetas[0], null);
                 }
                 else
                 {

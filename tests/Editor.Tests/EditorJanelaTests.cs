@@ -104,6 +104,9 @@ namespace Editor.Tests
             Assert.True(((RoundButton)todas.Controls[0]).CD && ((RoundButton)todas.Controls[5]).CD);
             Assert.Equal(DrawingBoard2.TipoForma.LivroDuplo, editor.AreaDesenho.Desenho.TipoForma);
             Assert.Equal(120, editor.AreaDesenho.Desenho.Etiqueta.Dimensoes.Height);
+            // The "Uma" tab starts on part 0, and the board on that part's shape.
+            EditorTeste.Campo<TabControl>(editor.Etiquetas, "tabEtiquetas").SelectedTab = EditorTeste.Campo<TabPage>(editor.Etiquetas, "tabUma");
+            Assert.Equal(0, EditorTeste.Campo<int>(editor.AreaDesenho.Desenho, "_indiceCD"));
             Fechar(editor);
         }
 
@@ -185,6 +188,16 @@ namespace Editor.Tests
             EditorTeste.Campo<NumericUpDown>(p, "txtQtdCaracteres").Value = 4;
             Assert.Equal(new object[] { 5, 90, 2, "N-", "/A", true, 4 },
                 new object[] { n.StartNumber, n.EndNumber, n.Increment, n.Prefix, n.Suffix, n.PadLeft, n.PadLeftLenght });
+            // A start above the end moves the end, an end below the start moves the start.
+            p.txtInicial.Value = 95;
+            Assert.Equal(new[] { 95, 96 }, new[] { n.StartNumber, n.EndNumber });
+            p.txtFinal.Value = 50;
+            Assert.Equal(new[] { 49, 50 }, new[] { n.StartNumber, n.EndNumber });
+            // Selecting a sequence that starts above the shown end keeps its own end.
+            SequentialNumber m = new SequentialNumber { StartNumber = 300, EndNumber = 400 };
+            editor.AreaDesenho.Desenho.ShapeManager.Shapes.Add(m);
+            Selecionar(editor, m);
+            Assert.Equal(new[] { 300, 400, 400 }, new[] { m.StartNumber, m.EndNumber, (int)p.txtFinal.Value });
 
             BarCodeShape c = Selecionar(editor, Desenhar<BarCodeShape>(editor, "btnCodigoBarras_Click"));
             p.ddlTipo.SelectedItem = "EAN-13";

@@ -109,7 +109,11 @@ namespace Editor.Tests
             FormAreaDesenho2 area = editor.AreaDesenho;
             File.WriteAllText(arquivo, "isto não é uma etiqueta");
 
-            Assert.False(editor.AbrirArquivo(arquivo));
+            using (Dialogos dialogos = new Dialogos())
+            {
+                Assert.False(editor.AbrirArquivo(arquivo));
+                Assert.StartsWith("Erro ao abrir etiqueta - ", Assert.Single(dialogos.Mensagens));
+            }
             Assert.Same(area, editor.AreaDesenho);
             Assert.Equal(xml, editor.Etiquetas.EtiquetaTodasEditada.Xml);
             Assert.Null(editor.CaminhoArquivoSalvo);
@@ -224,9 +228,13 @@ namespace Editor.Tests
             Assert.False(editor.ArquivoSalvo);
             using (Dialogos dialogos = new Dialogos())
             {
-                // Novo asks, then empties the board; closing asks again.
+                // Novo asks, then empties the board; an edit after its first save makes closing ask again.
                 EditorTeste.Clicar(editor, "ribbonButton3_Click");
                 Assert.Empty(editor.AreaDesenho.Desenho.ShapeManager.Shapes);
+                EditorTeste.Desenhar(editor, EditorTeste.Retangulo(Color.Red));
+                EditorTeste.Chamar(editor, "SalvarArquivo", Arquivo());
+                editor.AreaDesenho.Desenho.ShapeManager.SelectedElement = editor.AreaDesenho.Desenho.ShapeManager.Shapes[0];
+                EditorTeste.Clicar(editor, "rbpDelete_Click");
                 editor.Close();
                 Assert.Equal(2, dialogos.Mensagens.Count);
                 Assert.All(dialogos.Mensagens, m => Assert.StartsWith("O arquivo atual não está salvo", m));

@@ -122,6 +122,21 @@ namespace Editor.Tests
             editor.Dispose();
         }
 
+        [Fact]
+        public void PassoQueNaoDivideOIntervaloImprimeOUltimoNumero()
+        {
+            FormEditorEtiquetas editor = EditorNumerado();
+            SequentialNumber numero = (SequentialNumber)editor.AreaDesenho.Desenho.ShapeManager.Shapes[0];
+            numero.EndNumber = 19;
+            numero.Increment = 3;
+            Bitmap[] paginas = Imprimir(editor, f => { });
+
+            // 1, 4, ..., 19: seven numbers, the last alone on a second page.
+            Assert.Equal(2, paginas.Length);
+            Assert.Equal(new[] { true, false, false, false, false, false }, Preenchidas(paginas[1]));
+            editor.Dispose();
+        }
+
         [Theory]
         [InlineData("rdbVertical", "S1")]
         [InlineData("rdbHorizontal", "S2")]

@@ -249,8 +249,11 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
                     if (_forma is SequentialNumber)
                     {
                         SequentialNumber sequentialNumber = (SequentialNumber)_forma;
+                        // The end is read first: a start above the end still shown moves that end,
+                        // and the handler stores the moved end into this shape.
+                        int final = sequentialNumber.EndNumber;
                         txtInicial.Value = sequentialNumber.StartNumber;
-                        txtFinal.Value = sequentialNumber.EndNumber;
+                        txtFinal.Value = final;
                         txtIncremento.Value = sequentialNumber.Increment;
                         txtPrefixo.Text = sequentialNumber.Prefix;
                         txtSulfixo.Text = sequentialNumber.Suffix;
@@ -324,6 +327,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
                         // throws. TrackBar.Scroll is not raised by assigning Value, so loading
                         // does not write the value back.
                         tckTransparencia.Value = (int)(((ImageBox)_forma).Transparency * 100);
+                        chkManterProporções.Checked = ((ImageBox)_forma).ManterProporcoes;
                     }
 
                     #endregion ImageBox
@@ -656,6 +660,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
                 else if (family.IsStyleAvailable(FontStyle.Italic))
                     regular = FontStyle.Italic;
             }
+            family.Dispose();
             if (_forma is SimpleTextBox)
             {
                 SimpleTextBox simpleTextBoxShape = (SimpleTextBox)_forma;
@@ -737,6 +742,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
                 else if (family.IsStyleAvailable(FontStyle.Italic))
                     style = FontStyle.Italic;
             }
+            family.Dispose();
             if (_forma is SequentialNumber)
             {
                 SequentialNumber sequentialNumber = (SequentialNumber)_forma;
@@ -779,15 +785,15 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
             {
                 // Keeps Inicial no greater than Final by moving the other bound. For example, a
                 // start of 60 against an end of 50 moves the end to 61. Assigning txtFinal.Value
-                // raises txtFinal_ValueChanged, which now sees 60 ≤ 61 and stores EndNumber itself
-                // before the next line stores it again. NumericUpDown throws
+                // raises txtFinal_ValueChanged, which now sees 60 ≤ 61 and stores EndNumber itself;
+                // the next line stores the new start. NumericUpDown throws
                 // ArgumentOutOfRangeException when the new value leaves its range, which is 0 to
                 // 9999999 here. A start of 9999999 would ask for an end of 10000000, and the catch
                 // shows that message as an alert.
                 if ((int)txtInicial.Value > (int)txtFinal.Value)
                 {
                     txtFinal.Value = txtInicial.Value + 1M;
-                    ((SequentialNumber)_forma).EndNumber = (int)txtInicial.Value + 1;
+                    ((SequentialNumber)_forma).StartNumber = (int)txtInicial.Value;
                     Redesenhar();
                 }
                 else
@@ -808,12 +814,13 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
             {
                 // Mirrors the start rule: an end of 5 against a start of 10 moves the start to 4.
                 // Assigning txtInicial.Value raises txtInicial_ValueChanged, which stores
-                // StartNumber. At an end of 0 the start would become -1, below the control's
-                // default Minimum of 0, and the exception is shown as an alert.
+                // StartNumber; the next line stores the new end. At an end of 0 the start would
+                // become -1, below the control's default Minimum of 0, and the exception is shown
+                // as an alert.
                 if ((int)txtInicial.Value > (int)txtFinal.Value)
                 {
                     txtInicial.Value = txtFinal.Value - 1M;
-                    ((SequentialNumber)_forma).StartNumber = (int)txtFinal.Value - 1;
+                    ((SequentialNumber)_forma).EndNumber = (int)txtFinal.Value;
                     Redesenhar();
                 }
                 else
@@ -1273,6 +1280,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
                 else if (family.IsStyleAvailable(FontStyle.Italic))
                     regular = FontStyle.Italic;
             }
+            family.Dispose();
             if (_forma is DataBindTextBoxShape)
             {
                 DataBindTextBoxShape dataBindTextBoxShape = (DataBindTextBoxShape)_forma;
@@ -1457,11 +1465,13 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
 
         private void btnCarregarArquivo_Click(object sender, EventArgs e)
         {
-            frmAbrirMalaDireta carregarArquivo = new frmAbrirMalaDireta();
-            // The main window's file dialog opens only after this dialog returns OK. This method
-            // does not read the file dialog's result.
-            if (carregarArquivo.ShowDialog() == DialogResult.OK)
-                ((FormPropriedades)this.ParentForm).Pai.openFileDialog1.ShowDialog(this);
+            using (frmAbrirMalaDireta carregarArquivo = new frmAbrirMalaDireta())
+            {
+                // The main window's file dialog opens only after this dialog returns OK. This
+                // method does not read the file dialog's result.
+                if (carregarArquivo.ShowDialog() == DialogResult.OK)
+                    ((FormPropriedades)this.ParentForm).Pai.openFileDialog1.ShowDialog(this);
+            }
         }
 
         #endregion RichTextBoxshape Propriedades

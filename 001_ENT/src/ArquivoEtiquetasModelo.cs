@@ -103,18 +103,17 @@ namespace ENT
                 produto.Formato = FormatoProdutoEnum.Padrao;
             }
             produto.FolhaComprimento = FolhaComprimento;
-            // The source is already decimal, so this conversion returns the same value.
-            produto.FolhaAltura = Convert.ToDecimal((FolhaAltura));
-            produto.FolhaMargemDireita = Convert.ToDecimal((FolhaMargemDireita));
-            produto.FolhaMargemEsquerda = Convert.ToDecimal((FolhaMargemEsquerda));
-            produto.FolhaMargemSuperior = Convert.ToDecimal((FolhaMargemSuperior));
-            produto.FolhaMargemInferior = Convert.ToDecimal((FolhaMargemInferior));
+            produto.FolhaAltura = FolhaAltura;
+            produto.FolhaMargemDireita = FolhaMargemDireita;
+            produto.FolhaMargemEsquerda = FolhaMargemEsquerda;
+            produto.FolhaMargemSuperior = FolhaMargemSuperior;
+            produto.FolhaMargemInferior = FolhaMargemInferior;
             produto.FolhaQuantidadeColunas = FolhaQuantidadeColunas;
             produto.FolhaQuantidadeLinhas = FolhaQuantidadeLinhas;
-            produto.EtiquetaComprimento = Convert.ToDecimal((EtiquetaComprimento));
-            produto.EtiquetaAltura = Convert.ToDecimal((EtiquetaAltura));
-            produto.EtiquetaDistanciaEntreColunas = Convert.ToDecimal((EtiquetaDistanciaEntreColunas));
-            produto.EtiquetaDistanciaEntreLinhas = Convert.ToDecimal((EtiquetaDistanciaEntreLinhas));
+            produto.EtiquetaComprimento = EtiquetaComprimento;
+            produto.EtiquetaAltura = EtiquetaAltura;
+            produto.EtiquetaDistanciaEntreColunas = EtiquetaDistanciaEntreColunas;
+            produto.EtiquetaDistanciaEntreLinhas = EtiquetaDistanciaEntreLinhas;
 
             return produto;
         }

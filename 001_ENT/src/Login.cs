@@ -100,7 +100,6 @@ namespace ENT
         public Boolean EhGestor { 
             get
             {
-                Convert.ToBoolean(Gestor);
                 return Convert.ToBoolean(Gestor);
             }
             set { Gestor = value; } }

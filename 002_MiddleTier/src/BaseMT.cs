@@ -269,7 +269,7 @@ namespace MiddleTier
                 con.Open();
 
                 // A new connection per call means multi-statement syncs are not transactional.
-                using (SQLiteCommand cmd = new SQLiteCommand(SQL.ToString(), con))
+                using (SQLiteCommand cmd = new SQLiteCommand(SQL, con))
                 {
                     
                     foreach (var item in Parametros)

@@ -67,23 +67,23 @@ namespace MiddleTier
             texto.Text = "Procurando categorias de templates...";
             // Always creates its own client, so the sync reaches the service even when the
             // instance was built offline.
-            TemplateClient TemplateWCF = new TemplateClient();
+            TemplateClient wcf = new TemplateClient();
             try
             {
-                DateTime DataBase = this.Ultima(TipoAtualizacaoLocal.CategoriaTemplate);
+                DateTime UltimaAtualizacao = this.Ultima(TipoAtualizacaoLocal.CategoriaTemplate);
 
                 // Taken before any service query so changes made on the server while the sync runs
                 // fall after this mark and are fetched again next time.
-                DateTime UltimaAtualizacao = DateTime.Now;
+                DateTime DataAgora = DateTime.Now;
 
                 // Rows the service reports as changed with the false flag are only removed locally;
                 // nothing is inserted for them.
-                foreach (var c in TemplateWCF.ListarCategoriasAtualizacoes(false, DataBase, MiddleTier.TemplateWCF.TipoAtualizacao.Alteracao).ToList())
+                foreach (var c in wcf.ListarCategoriasAtualizacoes(false, UltimaAtualizacao, TipoAtualizacao.Alteracao).ToList())
                 {
                     this.ExecutarDelete(c.ID, "CATEGORIATEMPLATE");
                 }
 
-                foreach (var c in TemplateWCF.ListarCategoriasAtualizacoes(true, DataBase, MiddleTier.TemplateWCF.TipoAtualizacao.Inclusao).ToList())
+                foreach (var c in wcf.ListarCategoriasAtualizacoes(true, UltimaAtualizacao, TipoAtualizacao.Inclusao).ToList())
                 {
                     // Deleting first makes the insert safe to repeat when a row with that ID already
                     // exists locally.
@@ -91,7 +91,7 @@ namespace MiddleTier
                     this.InserirCategoriaTemplateLocal(c);
                 }
 
-                foreach (var c in TemplateWCF.ListarCategoriasAtualizacoes(true, DataBase, MiddleTier.TemplateWCF.TipoAtualizacao.Alteracao).ToList())
+                foreach (var c in wcf.ListarCategoriasAtualizacoes(true, UltimaAtualizacao, TipoAtualizacao.Alteracao).ToList())
                 {
                     // An UPDATE matches by ID only, so a changed category missing from the local table
                     // is not added here.
@@ -102,11 +102,11 @@ namespace MiddleTier
 
                 // The mark is saved only after all three passes finish; if the service or a write
                 // throws first, the next run starts again from the old mark.
-                Atualizar(TipoAtualizacaoLocal.CategoriaTemplate, UltimaAtualizacao);
+                Atualizar(TipoAtualizacaoLocal.CategoriaTemplate, DataAgora);
             }
             finally
             {
-                TemplateWCF.Close();
+                wcf.Close();
             }
 
             return Retorno;

@@ -284,7 +284,7 @@ namespace Ralroto.Etiquetas.Win
             foreach (var item in dock.Contents)
             {
                 DockContent c = (DockContent)item;
-                if (c.Name.ToString() == Etiquetas.Name.ToString())
+                if (c.Name == Etiquetas.Name)
                 {
                     c.Activate();
                 }
@@ -302,7 +302,7 @@ namespace Ralroto.Etiquetas.Win
                 foreach (var item in dock.Contents)
                 {
                     DockContent c = (DockContent)item;
-                    if (c.Name.ToString() == Propriedades.Name.ToString())
+                    if (c.Name == Propriedades.Name)
                     {
                         c.Activate();
                         AreaDesenho.Activate();
@@ -480,8 +480,7 @@ namespace Ralroto.Etiquetas.Win
                     try
                     {
                         MiddleTier.EtiquetaMT mtEtiqueta = new MiddleTier.EtiquetaMT(true);
-                        List<MT_WCF.Etiqueta> etqs = new List<MT_WCF.Etiqueta>();
-                        etqs = mtEtiqueta.ListarEtiquetas(new MT_WCF.Etiqueta() { Nome = nomeArquivo, LoginID = UsuarioLogado.ID });
+                        List<MT_WCF.Etiqueta> etqs = mtEtiqueta.ListarEtiquetas(new MT_WCF.Etiqueta() { Nome = nomeArquivo, LoginID = UsuarioLogado.ID });
                         MT_WCF.Etiqueta etq = new MT_WCF.Etiqueta();
                         if (etqs != null && etqs.Count > 0)
                         {
@@ -547,7 +546,7 @@ namespace Ralroto.Etiquetas.Win
             {
                 XmlSerializer xmlSer = new XmlSerializer(typeof(ENT.ArquivoEtiquetas));
 
-                ENT.ArquivoEtiquetas obj = new ENT.ArquivoEtiquetas();
+                ENT.ArquivoEtiquetas obj;
                 using (StreamReader sr = new StreamReader(nomeArquivo))
                 {
                     obj = xmlSer.Deserialize(sr) as ENT.ArquivoEtiquetas;
@@ -580,8 +579,6 @@ namespace Ralroto.Etiquetas.Win
                         MT_WCF.Etiqueta obj = etqs[0];
                         XmlSerializer xmlSer = new XmlSerializer(typeof(ENT.ArquivoEtiquetas));
 
-                        ENT.ArquivoEtiquetas Arq = new ArquivoEtiquetas();
-                   
                         Stream stream = new MemoryStream();
                         StreamWriter sw = new StreamWriter(stream);
                         sw.Write(obj.Conteudo);
@@ -706,7 +703,7 @@ namespace Ralroto.Etiquetas.Win
                 fmDesenho.Desenho.OnObjectChange += new ObjectChangedEvent(this.ObjectChange);
                 if (_produto != null)
                 {
-                    ((FormAreaDesenho2)AreaDesenho).lblProduto.Text = string.Format("Código: {0}", _produto.Referencia);
+                    AreaDesenho.lblProduto.Text = string.Format("Código: {0}", _produto.Referencia);
                 }
                 
                 return true;
@@ -814,7 +811,7 @@ namespace Ralroto.Etiquetas.Win
                 fmDesenho.Desenho.OnObjectChange += new ObjectChangedEvent(this.ObjectChange);
                 if (_produto != null)
                 {
-                    ((FormAreaDesenho2)AreaDesenho).lblProduto.Text = string.Format("Código: {0}", _produto.Referencia);
+                    AreaDesenho.lblProduto.Text = string.Format("Código: {0}", _produto.Referencia);
                 }
                 return true;
             }
@@ -906,13 +903,13 @@ namespace Ralroto.Etiquetas.Win
                 _produto = produto;
                 ribbonPanel6.Visible = false;
                 this.StartPosition = FormStartPosition.CenterScreen;
-                dock.Theme = (ThemeBase)vS2012LightTheme1;
+                dock.Theme = vS2012LightTheme1;
                 // The orb border matches the form's own back color (255, 209, 72).
                 Theme.ColorTable.SetColor(RibbonColorPart.OrbDropDownBorder, 255, 209, 72);
                 Theme.ColorTable.SetColor(RibbonColorPart.OrbNormalBackground, 255, 247, 216);
                 Theme.ColorTable.SetColor(RibbonColorPart.OrbOptionNormal, 255, 247, 216);
                 Theme.ColorTable.SetColor(RibbonColorPart.OrbOptionPressed, 255, 247, 216);
-                FormAreaDesenho2 fmDesenho = new FormAreaDesenho2((FormEditorEtiquetas)this,_produto.Formato.ParaTipoForma());
+                FormAreaDesenho2 fmDesenho = new FormAreaDesenho2(this,_produto.Formato.ParaTipoForma());
                 fmDesenho.Text = "Nova Etiqueta";
                 AreaDesenho = fmDesenho;
                 ExibeJanelas(true);
@@ -929,13 +926,12 @@ namespace Ralroto.Etiquetas.Win
                 {
                     XmlSerializer xmlSer = new XmlSerializer(typeof(ENT.ArquivoEtiquetas));
 
-                    ENT.ArquivoEtiquetas obj = new ENT.ArquivoEtiquetas();
                     Stream stream = new MemoryStream();
                     StreamWriter sw = new StreamWriter(stream);
                     sw.Write(template.ArquivoDownload);
                     sw.Flush();
                     stream.Position = 0;
-                    obj = xmlSer.Deserialize(stream) as ENT.ArquivoEtiquetas;
+                    ENT.ArquivoEtiquetas obj = xmlSer.Deserialize(stream) as ENT.ArquivoEtiquetas;
                     AbrirXML(obj, "Nova etiqueta", 0, true);
                 }
 
@@ -943,7 +939,7 @@ namespace Ralroto.Etiquetas.Win
                 fmDesenho.Desenho.OnObjectChange += new ObjectChangedEvent(this.ObjectChange);
                 if (_produto != null)
                 {
-                    ((FormAreaDesenho2)AreaDesenho).lblProduto.Text = string.Format("Código: {0}", _produto.Referencia);
+                    AreaDesenho.lblProduto.Text = string.Format("Código: {0}", _produto.Referencia);
                 }
             }
             catch (Exception ex)
@@ -1032,7 +1028,7 @@ namespace Ralroto.Etiquetas.Win
                 CaminhoArquivoSalvo = null;
                 if (_produto != null)
                 {
-                    ((FormAreaDesenho2)AreaDesenho).lblProduto.Text = string.Format("Código: {0}", _produto.Referencia);
+                    AreaDesenho.lblProduto.Text = string.Format("Código: {0}", _produto.Referencia);
                 }
             }
             catch (Exception ex)

@@ -309,7 +309,7 @@ namespace Ralroto.Etiquetas.Win
                 else if (k == 1 || k == 4)
                 {
                     miniEtiqueta.NormalButton = true;
-                    miniEtiqueta.Width = Convert.ToInt32(Math.Floor((FormatoProduto == FormatoProdutoEnum.LivroDuplo) ? 6d : 6d));
+                    miniEtiqueta.Width = 6;
                     miniEtiqueta.Height = Convert.ToInt32(Math.Floor(alturaImagem));
 
                     miniEtiqueta.Click += miniEtiquetasCD_Click;
@@ -318,7 +318,7 @@ namespace Ralroto.Etiquetas.Win
                 else
                 {
                     miniEtiqueta.NormalButton = true;
-                    miniEtiqueta.Width = Convert.ToInt32(Math.Floor((FormatoProduto == FormatoProdutoEnum.LivroDuplo) ? 46d : 46d));
+                    miniEtiqueta.Width = 46;
                     miniEtiqueta.Height = Convert.ToInt32(Math.Floor(alturaImagem));
 
                     miniEtiqueta.Click += miniEtiquetasCD_Click;
@@ -354,7 +354,7 @@ namespace Ralroto.Etiquetas.Win
                 {
                     miniEtiqueta.NormalButton = true;
                     miniEtiqueta.FlatStyle = FlatStyle.Flat;
-                    miniEtiqueta.Width = Convert.ToInt32(Math.Floor((FormatoProduto == FormatoProdutoEnum.LivroDuplo) ? 6d : 6d));
+                    miniEtiqueta.Width = 6;
                     miniEtiqueta.Height = Convert.ToInt32(Math.Floor(alturaImagem));
 
                     miniEtiqueta.Click += miniEtiquetasCD_Click;
@@ -364,7 +364,7 @@ namespace Ralroto.Etiquetas.Win
                 {
                     miniEtiqueta.NormalButton = true;
                     miniEtiqueta.FlatStyle = FlatStyle.Flat;
-                    miniEtiqueta.Width = Convert.ToInt32(Math.Floor((FormatoProduto == FormatoProdutoEnum.LivroDuplo) ? 46d : 46d));
+                    miniEtiqueta.Width = 46;
                     miniEtiqueta.Height = Convert.ToInt32(Math.Floor(alturaImagem));
 
                     miniEtiqueta.Click += miniEtiquetasCD_Click;

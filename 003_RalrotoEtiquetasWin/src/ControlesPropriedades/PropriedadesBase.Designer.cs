@@ -1561,7 +1561,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
             this.btnRtbPropriedades.TabIndex = 0;
             this.btnRtbPropriedades.Text = "Propriedades";
             this.btnRtbPropriedades.UseVisualStyleBackColor = true;
-            this.btnRtbPropriedades.Click += new System.EventHandler(this.button1_Click);
+            this.btnRtbPropriedades.Click += new System.EventHandler(this.btnRtbPropriedades_Click);
             // 
             // grpImagem
             // 

@@ -76,7 +76,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
             if (_forma is DrawingBoard2.Shapes.ImageBox)
                 chkUtilizarImagemFundo.Enabled = true;
             else
-                chkUtilizarImagemFundo.Enabled = (chkUtilizarImagemFundo.Checked ? true : false);
+                chkUtilizarImagemFundo.Enabled = chkUtilizarImagemFundo.Checked;
 
             ((FormPropriedades)ParentForm).Pai.ExibeJanelaPropriedadesFerramentas();
 
@@ -85,17 +85,17 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
             // fill or rotation setup below applies to them.
             if (forma is DataBindTextBoxShape)
             {
-                DataBindTextBoxShape simpleTextBoxShape = (DataBindTextBoxShape)_forma;
-                selFontDB.Text = simpleTextBoxShape.Font.FontFamily.Name;
-                selFontSizeDB.Text = simpleTextBoxShape.Font.Size.ToString();
-                btnNegritoDB.Checked = simpleTextBoxShape.Font.Bold;
-                btnItalicoDB.Checked = simpleTextBoxShape.Font.Italic;
-                btnSublinhadoDB.Checked = simpleTextBoxShape.Font.Underline;
-                btnEsquerdaDB.Checked = (simpleTextBoxShape.TextAlignment == StringAlignment.Near);
-                btnCentroDB.Checked = (simpleTextBoxShape.TextAlignment == StringAlignment.Center);
-                btnDireitaDB.Checked = (simpleTextBoxShape.TextAlignment == StringAlignment.Far);
-                btnCorDB.Color = simpleTextBoxShape.FontColor;
-                cmbDataBind.Text = simpleTextBoxShape.DataBindField;
+                DataBindTextBoxShape dataBindTextBoxShape = (DataBindTextBoxShape)_forma;
+                selFontDB.Text = dataBindTextBoxShape.Font.FontFamily.Name;
+                selFontSizeDB.Text = dataBindTextBoxShape.Font.Size.ToString();
+                btnNegritoDB.Checked = dataBindTextBoxShape.Font.Bold;
+                btnItalicoDB.Checked = dataBindTextBoxShape.Font.Italic;
+                btnSublinhadoDB.Checked = dataBindTextBoxShape.Font.Underline;
+                btnEsquerdaDB.Checked = (dataBindTextBoxShape.TextAlignment == StringAlignment.Near);
+                btnCentroDB.Checked = (dataBindTextBoxShape.TextAlignment == StringAlignment.Center);
+                btnDireitaDB.Checked = (dataBindTextBoxShape.TextAlignment == StringAlignment.Far);
+                btnCorDB.Color = dataBindTextBoxShape.FontColor;
+                cmbDataBind.Text = dataBindTextBoxShape.DataBindField;
                 grupoDataBind.Visible = true;
                 grupoTexto.Visible = false;
                 grupoContorno.Visible = false;
@@ -649,22 +649,22 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
         private void selFont_SelectedIndexChanged(object sender, EventArgs e)
         {
             FontFamily family = new FontFamily(selFont.FontName);
-            FontStyle regular = ((SimpleTextBox)_forma).Font.Style;
+            FontStyle style = ((SimpleTextBox)_forma).Font.Style;
             // If the new family lacks the current style, Regular is tried first, then Italic. A
             // family offering neither keeps the current style. The size is taken from the current
             // font.
-            if ((family != null) && !family.IsStyleAvailable(regular))
+            if ((family != null) && !family.IsStyleAvailable(style))
             {
                 if (family.IsStyleAvailable(FontStyle.Regular))
-                    regular = FontStyle.Regular;
+                    style = FontStyle.Regular;
                 else if (family.IsStyleAvailable(FontStyle.Italic))
-                    regular = FontStyle.Italic;
+                    style = FontStyle.Italic;
             }
             family.Dispose();
             if (_forma is SimpleTextBox)
             {
                 SimpleTextBox simpleTextBoxShape = (SimpleTextBox)_forma;
-                simpleTextBoxShape.Font = new Font(selFont.FontName, simpleTextBoxShape.Font.Size, regular);
+                simpleTextBoxShape.Font = new Font(selFont.FontName, simpleTextBoxShape.Font.Size, style);
             }
             Redesenhar();
         }
@@ -682,7 +682,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
                 if (_forma is SimpleTextBox)
                 {
                     SimpleTextBox simpleTextBoxShape = (SimpleTextBox)_forma;
-                    simpleTextBoxShape.Font = new Font(simpleTextBoxShape.Font.FontFamily.Name, (float)num, simpleTextBoxShape.Font.Style);
+                    simpleTextBoxShape.Font = new Font(simpleTextBoxShape.Font.FontFamily.Name, num, simpleTextBoxShape.Font.Style);
                     Redesenhar();
                 }
             }
@@ -702,7 +702,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
                 if (_forma is SimpleTextBox)
                 {
                     SimpleTextBox simpleTextBoxShape = (SimpleTextBox)_forma;
-                    simpleTextBoxShape.Font = new Font(simpleTextBoxShape.Font.FontFamily.Name, (float)num, simpleTextBoxShape.Font.Style);
+                    simpleTextBoxShape.Font = new Font(simpleTextBoxShape.Font.FontFamily.Name, num, simpleTextBoxShape.Font.Style);
                     Redesenhar();
                 }
             }
@@ -726,7 +726,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
             if (_forma is SequentialNumber)
             {
                 SequentialNumber sequentialNumber = (SequentialNumber)_forma;
-                sequentialNumber.Font = new Font(sequentialNumber.Font.FontFamily.Name, (float)num, sequentialNumber.Font.Style);
+                sequentialNumber.Font = new Font(sequentialNumber.Font.FontFamily.Name, num, sequentialNumber.Font.Style);
                 Redesenhar();
             }
         }
@@ -762,7 +762,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
             if (_forma is SequentialNumber)
             {
                 SequentialNumber sequentialNumber = (SequentialNumber)_forma;
-                sequentialNumber.Font = new Font(sequentialNumber.Font.FontFamily.Name, (float)num, sequentialNumber.Font.Style);
+                sequentialNumber.Font = new Font(sequentialNumber.Font.FontFamily.Name, num, sequentialNumber.Font.Style);
                 Redesenhar();
             }
         }
@@ -1253,10 +1253,9 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
         #region Rich TextBox Propriedades
 
         /// <summary>
-        /// The designer wires this to btnRtbPropriedades. It acts only when the edited shape is a
-        /// RichTextBoxShape.
+        /// Acts only when the edited shape is a RichTextBoxShape.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnRtbPropriedades_Click(object sender, EventArgs e)
         {
             if (_forma is RichTextBoxShape)
             {
@@ -1272,19 +1271,19 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
         private void selFontDB_SelectedIndexChanged(object sender, EventArgs e)
         {
             FontFamily family = new FontFamily(selFontDB.FontName);
-            FontStyle regular = ((DataBindTextBoxShape)_forma).Font.Style;
-            if ((family != null) && !family.IsStyleAvailable(regular))
+            FontStyle style = ((DataBindTextBoxShape)_forma).Font.Style;
+            if ((family != null) && !family.IsStyleAvailable(style))
             {
                 if (family.IsStyleAvailable(FontStyle.Regular))
-                    regular = FontStyle.Regular;
+                    style = FontStyle.Regular;
                 else if (family.IsStyleAvailable(FontStyle.Italic))
-                    regular = FontStyle.Italic;
+                    style = FontStyle.Italic;
             }
             family.Dispose();
             if (_forma is DataBindTextBoxShape)
             {
                 DataBindTextBoxShape dataBindTextBoxShape = (DataBindTextBoxShape)_forma;
-                dataBindTextBoxShape.Font = new Font(selFontDB.FontName, dataBindTextBoxShape.Font.Size, regular);
+                dataBindTextBoxShape.Font = new Font(selFontDB.FontName, dataBindTextBoxShape.Font.Size, style);
             }
             Redesenhar();
         }
@@ -1301,7 +1300,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
                 if (_forma is DataBindTextBoxShape)
                 {
                     DataBindTextBoxShape dataBindTextBoxShape = (DataBindTextBoxShape)_forma;
-                    dataBindTextBoxShape.Font = new Font(dataBindTextBoxShape.Font.FontFamily.Name, (float)num, dataBindTextBoxShape.Font.Style);
+                    dataBindTextBoxShape.Font = new Font(dataBindTextBoxShape.Font.FontFamily.Name, num, dataBindTextBoxShape.Font.Style);
                     Redesenhar();
                 }
             }
@@ -1385,7 +1384,7 @@ namespace Ralroto.Etiquetas.Win.ControlesPropriedades
         {
             if (_forma is ImageBox)
             {
-                ((ImageBox)_forma).Transparency = (float)(tckTransparencia.Value / 100F);
+                ((ImageBox)_forma).Transparency = tckTransparencia.Value / 100F;
                 Redesenhar();
             }
         }

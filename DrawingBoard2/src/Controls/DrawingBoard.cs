@@ -394,7 +394,7 @@ namespace DrawingBoard2.Controls
             }
             g.Restore(estado);
 
-            // Frames that only help editing: borderless text and image boxes, and the selection with its handles.
+            // Frames that only help editing: every borderless shape but lines and background images, and the selection with its handles.
             using (Pen guia = new Pen(Color.Silver) { DashStyle = DashStyle.Dot })
             {
                 foreach (ShapeElement forma in _shapeManager.Shapes)

@@ -11,9 +11,9 @@ namespace DrawingBoard2.Forms
     /// </summary>
     public class RichTextBoxForm : Form
     {
-        private readonly RichTextBox _texto;
-        private readonly FontToolStripComboBox _fonte;
-        private readonly ToolStripComboBox _tamanho;
+        private readonly RichTextBox _editor;
+        private readonly FontToolStripComboBox _comboFonte;
+        private readonly ToolStripComboBox _comboTamanho;
 
         public RichTextBoxForm(bool rico)
         {
@@ -24,23 +24,23 @@ namespace DrawingBoard2.Forms
             MaximizeBox = false;
             ShowInTaskbar = false;
 
-            _texto = new RichTextBox();
-            _texto.Dock = DockStyle.Fill;
-            _texto.AcceptsTab = true;
+            _editor = new RichTextBox();
+            _editor.Dock = DockStyle.Fill;
+            _editor.AcceptsTab = true;
 
             ToolStrip barra = new ToolStrip();
             barra.Visible = rico;
-            _fonte = new FontToolStripComboBox();
-            _fonte.DropDownStyle = ComboBoxStyle.DropDownList;
-            _fonte.SelectedIndexChanged += (s, e) => AplicarFonte(_fonte.FontName, null, null);
-            _tamanho = new ToolStripComboBox();
-            _tamanho.Size = new Size(50, 25);
+            _comboFonte = new FontToolStripComboBox();
+            _comboFonte.DropDownStyle = ComboBoxStyle.DropDownList;
+            _comboFonte.SelectedIndexChanged += (s, e) => AplicarFonte(_comboFonte.FontName, null, null);
+            _comboTamanho = new ToolStripComboBox();
+            _comboTamanho.Size = new Size(50, 25);
             foreach (int t in new[] { 6, 8, 9, 10, 11, 12, 14, 16, 18, 20, 24, 28, 36, 48, 72 })
-                _tamanho.Items.Add(t.ToString());
-            _tamanho.SelectedIndexChanged += (s, e) => AplicarTamanho();
-            _tamanho.Leave += (s, e) => AplicarTamanho();
-            barra.Items.Add(_fonte);
-            barra.Items.Add(_tamanho);
+                _comboTamanho.Items.Add(t.ToString());
+            _comboTamanho.SelectedIndexChanged += (s, e) => AplicarTamanho();
+            _comboTamanho.Leave += (s, e) => AplicarTamanho();
+            barra.Items.Add(_comboFonte);
+            barra.Items.Add(_comboTamanho);
             barra.Items.Add(Botao("N", FontStyle.Bold));
             barra.Items.Add(Botao("I", FontStyle.Italic));
             barra.Items.Add(Botao("S", FontStyle.Underline));
@@ -49,16 +49,16 @@ namespace DrawingBoard2.Forms
             {
                 using (ColorDialog dlg = new ColorDialog())
                 {
-                    dlg.Color = _texto.SelectionColor;
+                    dlg.Color = _editor.SelectionColor;
                     if (dlg.ShowDialog(this) == DialogResult.OK)
-                        _texto.SelectionColor = dlg.Color;
+                        _editor.SelectionColor = dlg.Color;
                 }
             };
             barra.Items.Add(cor);
-            _texto.SelectionChanged += (s, e) =>
+            _editor.SelectionChanged += (s, e) =>
             {
-                if (_texto.SelectionFont != null)
-                    _tamanho.Text = _texto.SelectionFont.Size.ToString();
+                if (_editor.SelectionFont != null)
+                    _comboTamanho.Text = _editor.SelectionFont.Size.ToString();
             };
 
             FlowLayoutPanel botoes = new FlowLayoutPanel();
@@ -71,21 +71,21 @@ namespace DrawingBoard2.Forms
             botoes.Controls.Add(ok);
             CancelButton = cancelar;
 
-            Controls.Add(_texto);
+            Controls.Add(_editor);
             Controls.Add(barra);
             Controls.Add(botoes);
         }
 
         public string Rtf
         {
-            get { return _texto.Rtf; }
-            set { _texto.Rtf = value; }
+            get { return _editor.Rtf; }
+            set { _editor.Rtf = value; }
         }
 
         public string Texto
         {
-            get { return _texto.Text; }
-            set { _texto.Text = value; }
+            get { return _editor.Text; }
+            set { _editor.Text = value; }
         }
 
         private ToolStripButton Botao(string texto, FontStyle estilo)
@@ -94,7 +94,7 @@ namespace DrawingBoard2.Forms
             botao.Font = new Font(botao.Font, estilo);
             botao.Click += (s, e) =>
             {
-                Font atual = _texto.SelectionFont ?? _texto.Font;
+                Font atual = _editor.SelectionFont ?? _editor.Font;
                 AplicarFonte(null, null, atual.Style ^ estilo);
             };
             return botao;
@@ -103,15 +103,15 @@ namespace DrawingBoard2.Forms
         private void AplicarTamanho()
         {
             float tamanho;
-            if (float.TryParse(_tamanho.Text, out tamanho) && tamanho > 0)
+            if (float.TryParse(_comboTamanho.Text, out tamanho) && tamanho > 0)
                 AplicarFonte(null, tamanho, null);
         }
 
         private void AplicarFonte(string nome, float? tamanho, FontStyle? estilo)
         {
-            Font atual = _texto.SelectionFont ?? _texto.Font;
-            _texto.SelectionFont = new Font(nome ?? atual.FontFamily.Name, tamanho ?? atual.Size, estilo ?? atual.Style);
-            _texto.Focus();
+            Font atual = _editor.SelectionFont ?? _editor.Font;
+            _editor.SelectionFont = new Font(nome ?? atual.FontFamily.Name, tamanho ?? atual.Size, estilo ?? atual.Style);
+            _editor.Focus();
         }
     }
 }

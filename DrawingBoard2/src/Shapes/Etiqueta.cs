@@ -97,8 +97,8 @@ namespace DrawingBoard2.Shapes
         public void Draw(Graphics g, bool arredondada)
         {
             RectangleF r = new RectangleF(0, 0, Dimensoes.Width, Dimensoes.Height);
-            float raio = BorderRadius > 0 ? BorderRadius : (arredondada ? Math.Min(6, Math.Min(r.Width, r.Height) / 4f) : 0);
-            using (GraphicsPath caminho = RoundedRect.Caminho(r, raio))
+            float arco = BorderRadius > 0 ? BorderRadius : (arredondada ? Math.Min(6, Math.Min(r.Width, r.Height) / 4f) : 0);
+            using (GraphicsPath caminho = RoundedRect.Caminho(r, arco))
             using (Brush fundo = new SolidBrush(BackColor))
             using (Pen borda = new Pen(BorderColor, OnBorder * ShapeElement.MmPorPonto))
             {

@@ -63,8 +63,8 @@ namespace DrawingBoard2.Shapes
                 foreach (List<TrechoRtf> linha in _linhas)
                 {
                     float x = 0;
-                    subidas.Add(Subida(Trecho12));
-                    alturas.Add(Trecho12.Tamanho * MmPorPonto * 1.2f);
+                    subidas.Add(Subida(TrechoPadrao));
+                    alturas.Add(TrechoPadrao.Tamanho * MmPorPonto * 1.2f);
                     foreach (TrechoRtf trecho in linha)
                     {
                         float altura = trecho.Tamanho * MmPorPonto * 1.2f, subida = Subida(trecho);
@@ -107,7 +107,7 @@ namespace DrawingBoard2.Shapes
             }
         }
 
-        private static readonly TrechoRtf Trecho12 = new TrechoRtf { Fonte = "Arial", Tamanho = 12 };
+        private static readonly TrechoRtf TrechoPadrao = new TrechoRtf { Fonte = "Arial", Tamanho = 12 };
 
         /// <summary>
         /// Height in mm from the top of a run's text to its baseline.

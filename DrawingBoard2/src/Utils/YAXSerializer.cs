@@ -19,17 +19,17 @@ namespace DrawingBoard2.Utils
     {
         private static readonly CultureInfo Cultura = CultureInfo.InvariantCulture;
         private readonly Type _tipo;
-        private readonly Type _item;
+        private readonly Type _tipoItem;
 
         public YAXSerializer(Type tipo)
         {
             _tipo = tipo;
-            _item = tipo.GetGenericArguments()[0];
+            _tipoItem = tipo.GetGenericArguments()[0];
         }
 
         public string Serialize(object obj)
         {
-            XElement raiz = new XElement("ListOf" + _item.Name);
+            XElement raiz = new XElement("ListOf" + _tipoItem.Name);
             foreach (object o in (IEnumerable)obj)
                 raiz.Add(Escrever(o));
             return raiz.ToString(SaveOptions.DisableFormatting);
@@ -44,7 +44,7 @@ namespace DrawingBoard2.Utils
             if (string.IsNullOrWhiteSpace(xml))
                 return lista;
             foreach (XElement el in XElement.Parse(xml).Elements())
-                lista.Add(Ler(el, _item.Assembly.GetTypes().First(t => t.Name == el.Name.LocalName && _item.IsAssignableFrom(t) && !t.IsAbstract)));
+                lista.Add(Ler(el, _tipoItem.Assembly.GetTypes().First(t => t.Name == el.Name.LocalName && _tipoItem.IsAssignableFrom(t) && !t.IsAbstract)));
             return lista;
         }
 

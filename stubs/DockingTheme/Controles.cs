@@ -247,7 +247,7 @@ namespace WeifenLuo.WinFormsUI.Docking
 
         protected override void StartDrag()
         {
-            hospedeiro.DockPanel.BeginDrag((ISplitterDragSource)hospedeiro, Parent.RectangleToScreen(Bounds));
+            hospedeiro.DockPanel.BeginDrag(hospedeiro, Parent.RectangleToScreen(Bounds));
         }
     }
 
@@ -359,23 +359,23 @@ namespace WeifenLuo.WinFormsUI.Docking
     /// <summary>Half-transparent rectangle showing where a dragged pane would land.</summary>
     internal class Contorno : DockOutlineBase
     {
-        private readonly DragForm forma = new DragForm { BackColor = SystemColors.Highlight, Opacity = 0.5 };
+        private readonly DragForm janela = new DragForm { BackColor = SystemColors.Highlight, Opacity = 0.5 };
 
         protected override void OnShow()
         {
             Rectangle r = Area();
             if (r.IsEmpty)
             {
-                forma.Hide();
+                janela.Hide();
                 return;
             }
-            forma.Bounds = r;
-            forma.Show(false);
+            janela.Bounds = r;
+            janela.Show(false);
         }
 
         protected override void OnClose()
         {
-            forma.Close();
+            janela.Close();
         }
 
         private Rectangle Area()

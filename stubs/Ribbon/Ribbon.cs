@@ -303,12 +303,12 @@ namespace System.Windows.Forms
 
             if (QuickAcessToolbar.Visible)
             {
-                int xq = TabsMargin.Left;
+                int xAcessoRapido = TabsMargin.Left;
                 foreach (RibbonItem item in QuickAcessToolbar.Items.Where(i => i.Visible))
                 {
                     Control c = Adicionar(item, false, 0);
-                    c.Location = new Point(xq, 2);
-                    xq += c.Width + 2;
+                    c.Location = new Point(xAcessoRapido, 2);
+                    xAcessoRapido += c.Width + 2;
                 }
             }
 
